@@ -5,7 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using BLL;
-using BLL.WebService.SysConfig;
+using static BLL.WebService.SysConfig;
 
 namespace Enforce
 {
@@ -102,13 +102,13 @@ namespace Enforce
             try
             {
                 功能Row funRow = SysConfigInfo._sysdb.功能.FindBy功能ID(functionID);
-                // Looks for the template in the configured format first, then falls back to WORD.
+                // Looks for the template in the configured format first, then falls back to the Word format.
                 // If neither exists, the exception is shown by the catch below as a "not yet
                 // developed" message.
                 文书模板Row wsmbRow = SysConfigInfo._sysdb.文书模板.FindBy功能ID文书格式(functionID, SysConfigInfo._fileformat.ToString());
                 if (wsmbRow == null)
                 {
-                    wsmbRow = SysConfigInfo._sysdb.文书模板.FindBy功能ID文书格式(functionID, 执法文书系统文书格式.WORD.ToString());
+                    wsmbRow = SysConfigInfo._sysdb.文书模板.FindBy功能ID文书格式(functionID, 执法文书系统文书格式.默认文书格式_Word无专用插件Odt有专用插件.ToString());
                 }
                 if (wsmbRow == null)
                 {

@@ -5,7 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using BLL;
-using BLL.WebService.SysConfig;
+using static BLL.WebService.SysConfig;
 
 namespace Enforce
 {

@@ -1,0 +1,108 @@
+using System;
+using BLL.WebService;
+
+namespace BLL
+{
+    /// <summary>
+    /// The system configuration and the signed-in user, shared by every window.
+    /// </summary>
+    public static class SysConfigInfo
+    {
+        public static SysConfigService _BnsSysConfig = new SysConfigService();
+
+        /// <summary>The system configuration, loaded at sign-in.</summary>
+        public static SysConfig _sysdb = new SysConfig();
+
+        /// <summary>The signed-in user: one row.</summary>
+        public static SysConfig.人员DataTable _currentUser = new SysConfig.人员DataTable();
+
+        /// <summary>The signed-in user's document rights: one row.</summary>
+        public static SysConfig.人员权限DataTable _currentUserRight = new SysConfig.人员权限DataTable();
+
+        /// <summary>The functions the signed-in user may use.</summary>
+        public static SysConfig.功能权限DataTable _currentUserFunctions = new SysConfig.功能权限DataTable();
+
+        /// <summary>The document format of the user's organ.</summary>
+        public static 执法文书系统文书格式 _fileformat;
+
+        public static SysConfig.人员Row CurrentUser
+        {
+            get { return _currentUser[0]; }
+        }
+
+        public static int CurrentUserID
+        {
+            get { return CurrentUser.人员ID; }
+        }
+
+        public static int CurrentOrganID
+        {
+            get { return CurrentUser.执法机构ID; }
+        }
+
+        /// <summary>The user's enforcement organ.</summary>
+        public static SysConfig.执法机构Row CurrentEnforceOrgan
+        {
+            get { return _sysdb.执法机构.FindBy执法机构ID(CurrentOrganID); }
+        }
+
+        public static SysConfig.执法机构Row CurrentOrgan
+        {
+            get { return CurrentEnforceOrgan; }
+        }
+
+        public static SysConfig.部门Row CurrentDepartmentInfo
+        {
+            get { return _sysdb.部门.FindBy部门ID(CurrentUser.部门ID); }
+        }
+
+        /// <summary>
+        /// Whether the user may use the function: administrators may use all.
+        /// </summary>
+        public static bool IsHaveFuncRight(int 功能ID)
+        {
+            return CurrentUser.类别.Contains("管理员") || _currentUserFunctions.FindBy人员ID功能ID(CurrentUserID, 功能ID) != null;
+        }
+
+        /// <summary>
+        /// The 文书模板 row of the function for the user's document format, else for the default
+        /// Word format; null when neither exists.
+        /// </summary>
+        public static SysConfig.文书模板Row Get文书模板(int 功能ID)
+        {
+            SysConfig.文书模板Row row = _sysdb.文书模板.FindBy功能ID文书格式(功能ID, _fileformat.ToString());
+            if (row == null)
+            {
+                row = _sysdb.文书模板.FindBy功能ID文书格式(功能ID, 执法文书系统文书格式.默认文书格式_Word无专用插件Odt有专用插件.ToString());
+            }
+            return row;
+        }
+
+        /// <summary>
+        /// Loads the configuration and signs in the user of that name: "OK", or the reason.
+        /// </summary>
+        public static string Login(string 姓名)
+        {
+            SysConfig db = _BnsSysConfig.GetSysConfig();
+            foreach (SysConfig.人员Row r in db.人员)
+            {
+                if (r.姓名 != 姓名) continue;
+                SysConfig.人员权限Row right = db.人员权限.FindBy人员ID(r.人员ID);
+                if (right == null) return "用户【" + 姓名 + "】没有设置文书权限！";
+                _sysdb = db;
+                _currentUser = new SysConfig.人员DataTable();
+                _currentUser.ImportRow(r);
+                _currentUserRight = new SysConfig.人员权限DataTable();
+                _currentUserRight.ImportRow(right);
+                _currentUserFunctions = new SysConfig.功能权限DataTable();
+                foreach (SysConfig.功能权限Row f in db.功能权限)
+                {
+                    if (f.人员ID == r.人员ID) _currentUserFunctions.ImportRow(f);
+                }
+                _fileformat = (执法文书系统文书格式)Enum.Parse(typeof(执法文书系统文书格式), CurrentEnforceOrgan.文书格式);
+                return "OK";
+            }
+            return "没有找到用户【" + 姓名 + "】！";
+        }
+    }
+}
