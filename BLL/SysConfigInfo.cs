@@ -1,4 +1,5 @@
 using System;
+using System.Windows.Forms;
 using BLL.WebService;
 
 namespace BLL
@@ -57,6 +58,38 @@ namespace BLL
         }
 
         /// <summary>
+        /// Whether the user may create documents (and register cases).
+        /// </summary>
+        public static bool CanCreate()
+        {
+            return _currentUserRight[0].文书创建权限;
+        }
+
+        /// <summary>
+        /// Whether the user may edit the documents of the case, by the scope of the user's edit
+        /// right: 全部, 单位 (the user's organ), 部门 (the user's department), 个人 (cases the user
+        /// created); no right for any other value or a case not loaded.
+        /// </summary>
+        public static bool CanEdit(int 案件ID)
+        {
+            EnfService.Enforcement.案件Row c = EnforceInfo._enforcement.案件.FindBy案件ID(案件ID);
+            if (c == null) return false;
+            switch (_currentUserRight[0].文书编辑权限)
+            {
+                case "全部":
+                    return true;
+                case "单位":
+                    return c.执法机构ID == CurrentOrganID;
+                case "部门":
+                    return c.执法机构ID == CurrentOrganID && c.部门名称 == CurrentDepartmentInfo.部门;
+                case "个人":
+                    return c.创建人ID == CurrentUserID;
+                default:
+                    return false;
+            }
+        }
+
+        /// <summary>
         /// Whether the user may use the function: administrators may use all.
         /// </summary>
         public static bool IsHaveFuncRight(int 功能ID)
@@ -76,6 +109,18 @@ namespace BLL
                 row = _sysdb.文书模板.FindBy功能ID文书格式(功能ID, 执法文书系统文书格式.默认文书格式_Word无专用插件Odt有专用插件.ToString());
             }
             return row;
+        }
+
+        /// <summary>
+        /// Fills the combo with the names of the users of the user's organ.
+        /// </summary>
+        public static void FillUsersDropDownList(ComboBox cbb)
+        {
+            cbb.Items.Clear();
+            foreach (SysConfig.人员Row r in _sysdb.人员)
+            {
+                if (r.执法机构ID == CurrentOrganID) cbb.Items.Add(r.姓名);
+            }
         }
 
         /// <summary>

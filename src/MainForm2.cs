@@ -287,6 +287,8 @@ namespace Enforce
             // DataBindingComplete, which recomputes the derived columns.
             EnforceInfo._enforcement.案件.Clear();
             EnforceInfo._enforcement.案件.Merge(EnforceInfo._BnsEnforcement.GetEnforcementsByConditions(dt));
+            // Mono's grid raises DataBindingComplete only when its data source is set.
+            dgvEnf_DataBindingComplete(dgvEnf, null);
         }
 
         private void InitMenu(int iMenuID)
@@ -354,7 +356,7 @@ namespace Enforce
                 if (rcdForm == null)
                 {
                     rcdForm = SysConfigInfo._sysdb.文书模板.FindBy功能ID文书格式(iFunction,
-                        执法文书系统文书格式.Word.ToString());
+                        执法文书系统文书格式.默认文书格式_Word无专用插件Odt有专用插件.ToString());
                 }
 
                 if (rcdForm == null)
@@ -474,7 +476,6 @@ namespace Enforce
             FrmEnforceInfo cls = new FrmEnforceInfo();
             cls.ID = cid;
             cls.Text = "编辑案件信息";
-            cls.SetReadonlyMode();
             cls.ShowDialog();
         }
 
@@ -725,6 +726,7 @@ namespace Enforce
                 // 案件环节 enum names.
                 EnforceInfo._enforcement.案件.DefaultView.RowFilter = "案件状态 = '" + strState + "'";
             }
+            dgvEnf_DataBindingComplete(dgvEnf, null);
         }
         private void lbl调查取证_Click(object sender, EventArgs e)
         {

@@ -105,6 +105,8 @@ namespace Enforce
             // them.
             EnforceInfo._enforcement.案件.Clear();
             EnforceInfo._enforcement.案件.Merge(EnforceInfo._BnsEnforcement.GetEnforcementsByConditions(dt));
+            // Mono's grid raises DataBindingComplete only when its data source is set.
+            dgvEnf_DataBindingComplete(dgvEnf, null);
         }
 
         private void InitMenu(int iMenuID)
@@ -447,6 +449,7 @@ namespace Enforce
                 // into the filter expression.
                 EnforceInfo._enforcement.案件.DefaultView.RowFilter = "案件状态 = '" + strState + "'";
             }
+            dgvEnf_DataBindingComplete(dgvEnf, null);
         }
         private void lbl案件管理_Click(object sender, EventArgs e)
         {

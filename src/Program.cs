@@ -32,9 +32,12 @@ namespace Enforce
                 case "MainFormLevel1":
                     main = new MainFormLevel1();
                     break;
+                case "MainForm3":
+                    main = new MainForm3();
+                    break;
                 default:
-                    MessageBox.Show("错误的主窗口：" + 主窗口, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return;
+                    main = new MainForm2();
+                    break;
             }
             Application.Run(main);
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -14,10 +15,45 @@ namespace Enforce.Tests
     /// <summary>Sign-in on a fresh copy of the seed data, and access to the forms' private parts.</summary>
     static class TestSupport
     {
-        public static void SignIn(string 姓名)
+        /// <summary>Signs in as a fresh start of the program would, on new seed data unless keepData.</summary>
+        public static void SignIn(string 姓名, bool keepData = false)
         {
-            ServiceData.Folder = Path.Combine(Path.GetTempPath(), "enforce-tests", Guid.NewGuid().ToString("N"));
+            if (!keepData) ServiceData.Folder = Path.Combine(Path.GetTempPath(), "enforce-tests", Guid.NewGuid().ToString("N"));
+            EnforceInfo._enforcement = new BLL.EnfService.Enforcement();
             Assert.Equal("OK", SysConfigInfo.Login(姓名));
+        }
+
+        /// <summary>Stores a case as the server holds it (test data); returns its ID.</summary>
+        public static int AddCase(string 当事人, int 创建人ID = 1, int 执法机构ID = 100001, string 部门名称 = "法制科",
+            string 案件状态 = "已登记", DateTime? 创建时间 = null, Action<BLL.EnfService.Enforcement.案件Row> more = null)
+        {
+            BLL.EnfService.Enforcement.案件DataTable t = new BLL.EnfService.Enforcement.案件DataTable();
+            BLL.EnfService.Enforcement.案件Row r = t.New案件Row();
+            r.案件ID = SysConfigInfo._BnsSysConfig.GetCounter("案件");
+            r.当事人 = 当事人;
+            r.案由ID = 1;
+            r.案由 = "车辆超限运输";
+            r.创建人ID = 创建人ID;
+            r.执法机构ID = 执法机构ID;
+            r.部门名称 = 部门名称;
+            r.案件状态 = 案件状态;
+            r.是否显示 = true;
+            r.创建时间 = 创建时间 ?? DateTime.Now;
+            r.立案日期 = r.创建时间;
+            if (more != null) more(r);
+            t.Add案件Row(r);
+            Assert.Equal("OK", EnforceInfo._BnsEnforcement.SaveEnforcement(t));
+            return r.案件ID;
+        }
+
+        /// <summary>Stores one document row of the case (test data).</summary>
+        public static void AddDocument(string table, Action<DataRow> fill)
+        {
+            BLL.EnfService.Enforcement db = ServiceData.Load<BLL.EnfService.Enforcement>("Enforcement");
+            DataRow r = db.Tables[table].NewRow();
+            fill(r);
+            db.Tables[table].Rows.Add(r);
+            ServiceData.Save(db, "Enforcement");
         }
 
         /// <summary>Enforce.Properties.Settings.Default (internal to Enforce.exe).</summary>
@@ -48,21 +84,25 @@ namespace Enforce.Tests
         /// Runs the action; every modal window it opens (message boxes included) is recorded by its
         /// title and text, handed to inspect, then closed from a timer.
         /// </summary>
-        public static List<string> Dialogs(Action action, Action<Form> inspect = null)
+        public static List<string> Dialogs(Action action, Action<Form> inspect = null, DialogResult answer = DialogResult.Cancel)
         {
             List<string> seen = new List<string>();
+            HashSet<Form> handled = new HashSet<Form>();
             Timer timer = new Timer();
             timer.Interval = 300;
             timer.Tick += delegate
             {
                 foreach (Form f in new List<Form>(EnumerateForms()))
                 {
-                    if (!f.Modal || !f.Visible) continue;
+                    if (!f.Modal || !f.Visible || !handled.Add(f)) continue;
                     FieldInfo msg = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                     seen.Add(f.Text + "|" + (msg != null ? msg.GetValue(f) : ""));
-                    if (inspect != null && msg == null) inspect(f);
-                    f.DialogResult = DialogResult.Cancel;
-                    f.Close();
+                    // Run after this tick, so that a dialog opened by inspect is handled by later ticks.
+                    f.BeginInvoke(new MethodInvoker(delegate
+                    {
+                        if (inspect != null && msg == null) inspect(f);
+                        if (f.DialogResult == DialogResult.None) f.DialogResult = msg != null ? answer : DialogResult.Cancel;
+                    }));
                 }
             };
             timer.Start();
@@ -73,6 +113,7 @@ namespace Enforce.Tests
             finally
             {
                 timer.Stop();
+                foreach (Form f in handled) f.Dispose();
             }
             return seen;
         }
