@@ -211,7 +211,7 @@ namespace Microsoft.Office.Interop.Word
             using (System.Drawing.Image img = System.Drawing.Image.FromStream(fs))
             {
                 fs.Position = 0;
-                return new InlineShape(r, new XWPFRun(r, p).AddPicture(fs, type, Path.GetFileName(picture),
+                return new InlineShape(r, new XWPFRun(r, (IRunBody)p).AddPicture(fs, type, Path.GetFileName(picture),
                     Units.ToEMU(img.Width * 72.0 / img.HorizontalResolution), Units.ToEMU(img.Height * 72.0 / img.VerticalResolution)));
             }
         }
