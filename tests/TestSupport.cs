@@ -88,6 +88,7 @@ namespace Enforce.Tests
         {
             List<string> seen = new List<string>();
             HashSet<Form> handled = new HashSet<Form>();
+            Exception failure = null;
             Timer timer = new Timer();
             timer.Interval = 300;
             timer.Tick += delegate
@@ -100,7 +101,14 @@ namespace Enforce.Tests
                     // Run after this tick, so that a dialog opened by inspect is handled by later ticks.
                     f.BeginInvoke(new MethodInvoker(delegate
                     {
-                        if (inspect != null && msg == null) inspect(f);
+                        try
+                        {
+                            if (inspect != null && msg == null) inspect(f);
+                        }
+                        catch (Exception ex)
+                        {
+                            failure = failure ?? ex;
+                        }
                         if (f.DialogResult == DialogResult.None) f.DialogResult = msg != null ? answer : DialogResult.Cancel;
                     }));
                 }
@@ -115,7 +123,17 @@ namespace Enforce.Tests
                 timer.Stop();
                 foreach (Form f in handled) f.Dispose();
             }
+            if (failure != null) throw failure;
             return seen;
+        }
+
+        /// <summary>In a file dialog's window (see Dialogs): enters the file name and presses 保存/打开.</summary>
+        public static void ChooseFile(Form dialog, string path)
+        {
+            FileDialog owner = (FileDialog)dialog.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+            BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", flags).GetValue(owner)).Text = path;
+            typeof(FileDialog).GetMethod("OnClickOpenSaveButton", flags).Invoke(owner, new object[] { null, EventArgs.Empty });
         }
 
         static IEnumerable<Form> EnumerateForms()
