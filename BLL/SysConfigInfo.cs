@@ -124,6 +124,67 @@ namespace BLL
         }
 
         /// <summary>
+        /// 范文: the stored text of the field for the cause and document, "" when there is none.
+        /// </summary>
+        public static string GetTemplateText(int 案由ID, int 文书ID, string 字段名)
+        {
+            return _BnsSysConfig.GetTemplateText(案由ID, 文书ID, 字段名);
+        }
+
+        public static void SetTemplateText(int 案由ID, int 文书ID, string 字段名, string 文本)
+        {
+            _BnsSysConfig.SetTemplateText(案由ID, 文书ID, 字段名, 文本);
+        }
+
+        /// <summary>
+        /// Downloads the officer's handwritten signature to the local .png file: "OK", or the reason.
+        /// </summary>
+        public static string GetRemoteSignPicture(string 姓名, string 本地文件路径)
+        {
+            return _BnsSysConfig.GetRemoteSignPicture(姓名, 本地文件路径);
+        }
+
+        /// <summary>
+        /// Downloads the organ's seal to SealPicture4Print.png in the program folder: "OK", or the reason.
+        /// </summary>
+        public static string GetRemoteSealPicture(int 执法机构ID)
+        {
+            return _BnsSysConfig.GetRemoteSealPicture(执法机构ID, Application.StartupPath + "\\SealPicture4Print.png");
+        }
+
+        /// <summary>
+        /// Where PictureBox can load the organ's check-opinion picture from; "" for none.
+        /// </summary>
+        public static string GetCheckOpinionPictureUrl(int 机构ID, string 文件名)
+        {
+            return _BnsSysConfig.GetCheckOpinionPictureUrl(机构ID, 文件名);
+        }
+
+        /// <summary>
+        /// A document date as printed: 2024年3月5日.
+        /// </summary>
+        public static string Date2String(DateTime 日期)
+        {
+            return 日期.ToString("yyyy年M月d日");
+        }
+
+        /// <summary>
+        /// 半角转全角 (SBC): ASCII characters and the space become their full-width forms.
+        /// </summary>
+        public static string ToSBC(string 文本)
+        {
+            char[] c = 文本.ToCharArray();
+            for (int i = 0; i < c.Length; i++)
+            {
+                if (c[i] == 32)
+                    c[i] = (char)12288;
+                else if (c[i] > 32 && c[i] < 127)
+                    c[i] = (char)(c[i] + 65248);
+            }
+            return new string(c);
+        }
+
+        /// <summary>
         /// Loads the configuration and signs in the user of that name: "OK", or the reason.
         /// </summary>
         public static string Login(string 姓名)

@@ -95,6 +95,71 @@ namespace BLL.EnfService
         public string Save085(Enforcement.称重和卸载单DataTable 变更) { return Save(变更); }
         public string Save099(Enforcement.卷内目录DataTable 变更) { return Save(变更); }
 
+        /// <summary>Copies the party's signature captured for the case to the local file: "OK", or the reason.</summary>
+        public string GetRemotePartySignature(int 案件ID, 签名人的身份 身份, string 本地文件)
+        {
+            return ServiceData.CopyPicture("当事人签名/" + 案件ID + "_" + 身份 + ".png", 本地文件);
+        }
+
+        // The catalogue entries (文书ID, 材料名称, 文号, 责任人, 日期) of each document the case has.
+        public Enforcement.卷内目录DataTable LoadCatalog001ByID(int 案件ID) { return Catalog("现场笔录", 1, 案件ID); }
+        public Enforcement.卷内目录DataTable LoadCatalog005ByID(int 案件ID) { return Catalog("询问笔录", 5, 案件ID); }
+        public Enforcement.卷内目录DataTable LoadCatalog014ByID(int 案件ID) { return Catalog("解除行政强制措施通知书", 14, 案件ID); }
+        public Enforcement.卷内目录DataTable LoadCatalog020ByID(int 案件ID) { return Catalog("违法行为通知书", 20, 案件ID); }
+        public Enforcement.卷内目录DataTable LoadCatalog027ByID(int 案件ID) { return Catalog("重大案件集体讨论记录", 27, 案件ID); }
+        public Enforcement.卷内目录DataTable LoadCatalog028ByID(int 案件ID) { return Catalog("行政当场处罚决定书", 28, 案件ID); }
+        public Enforcement.卷内目录DataTable LoadCatalog029ByID(int 案件ID) { return Catalog("行政处罚决定书", 29, 案件ID); }
+        public Enforcement.卷内目录DataTable LoadCatalog032ByID(int 案件ID) { return Catalog("同意分期延期缴纳罚款通知书", 32, 案件ID); }
+        public Enforcement.卷内目录DataTable LoadCatalog035ByID(int 案件ID) { return Catalog("文书送达回证", 35, 案件ID); }
+        public Enforcement.卷内目录DataTable LoadCatalog057ByID(int 案件ID) { return Catalog("道路运输行政强制措施决定书", 57, 案件ID); }
+        public Enforcement.卷内目录DataTable LoadCatalog068ByID(int 案件ID) { return Catalog("行政处罚告知书", 68, 案件ID); }
+        public Enforcement.卷内目录DataTable LoadCatalog084ByID(int 案件ID) { return Catalog("违法超限运输案件处理信息抄告单", 84, 案件ID); }
+        public Enforcement.卷内目录DataTable LoadCatalog085ByID(int 案件ID) { return Catalog("称重和卸载单", 85, 案件ID); }
+        public Enforcement.卷内目录DataTable LoadCatalog090ByID(int 案件ID) { return Catalog("卷宗封面", 90, 案件ID); }
+        public Enforcement.卷内目录DataTable LoadCatalog097ByID(int 案件ID) { return Catalog("非税收入专用收据", 97, 案件ID); }
+
+        /// <summary>
+        /// One catalogue row per record of the document: 文号 is its 案号; 责任人 the person who
+        /// made it (询问人, 主持人, 送达单位), else the case's first officer; 日期 its own date, else the
+        /// case's 立案日期.
+        /// </summary>
+        static Enforcement.卷内目录DataTable Catalog(string table, int 文书ID, int 案件ID)
+        {
+            Enforcement db = ServiceData.Load<Enforcement>(文件);
+            Enforcement.案件Row c = db.案件.FindBy案件ID(案件ID);
+            Enforcement.卷内目录DataTable result = new Enforcement.卷内目录DataTable();
+            foreach (DataRow d in RowsOf(db.Tables[table], 案件ID))
+            {
+                Enforcement.卷内目录Row r = result.New卷内目录Row();
+                r.卷内目录ID = result.Count + 1;
+                r.案件ID = 案件ID;
+                r.文书ID = 文书ID;
+                r.材料名称 = ((执法文书类型)文书ID).ToString();
+                r.文号 = First(d, "案号") ?? "";
+                r.责任人 = First(d, "询问人", "主持人", "送达单位") ?? (c == null ? "" : c.执法人1姓名);
+                object 日期 = FirstValue(d, "日期", "截止时间", "讨论起始时间", "处罚决定日期", "立卷时间");
+                r.日期 = 日期 != null ? (DateTime)日期 : (c != null && !c.Is立案日期Null() ? c.立案日期 : DateTime.Today);
+                r.份数 = 1;
+                result.Add卷内目录Row(r);
+            }
+            return result;
+        }
+
+        static object FirstValue(DataRow d, params string[] columns)
+        {
+            foreach (string c in columns)
+            {
+                if (d.Table.Columns.Contains(c) && !d.IsNull(c) && d[c].ToString() != "") return d[c];
+            }
+            return null;
+        }
+
+        static string First(DataRow d, params string[] columns)
+        {
+            object v = FirstValue(d, columns);
+            return v == null ? null : v.ToString();
+        }
+
         /// <summary>Deletes the stored catalogue of the case at once.</summary>
         public string Delete099ByEnfID(int 案件ID)
         {

@@ -32,6 +32,15 @@ namespace BLL.WebService
             return file;
         }
 
+        /// <summary>Copies a stored picture to the local file: "OK", or the reason.</summary>
+        public static string CopyPicture(string name, string 本地文件)
+        {
+            string file = PathOf(name);
+            if (!File.Exists(file)) return "没有找到图片：" + name;
+            File.Copy(file, 本地文件, true);
+            return "OK";
+        }
+
         public static T Load<T>(string name) where T : DataSet, new()
         {
             T ds = new T();
