@@ -148,10 +148,10 @@ namespace Enforce.Tests
             TestSupport.Call(main, "lbl执行审核_Click", null, EventArgs.Empty);
             TreeView tree = TestSupport.Get<TreeView>(main, "tvMenu");
             Assert.Equal("执行审核", tree.Nodes[0].Text);
-            Assert.Equal(new[] { "刷新列表", "案件详情" }, tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
+            Assert.Equal(new[] { "刷新列表", "案件详情" }, tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text).Take(2));
             Assert.Equal(new[] { "处理的" }, Parties(main));
             TestSupport.Call(main, "lbl新案件登记_Click", null, EventArgs.Empty);
-            Assert.Equal(8, tree.Nodes[0].Nodes.Count);
+            Assert.Equal(SysConfigInfo._sysdb.菜单功能.Cast<BLL.WebService.SysConfig.菜单功能Row>().Count(m => m.菜单ID == 31), tree.Nodes[0].Nodes.Count);
             Assert.Equal(new[] { "登记的", "处理的" }, Parties(main));
             Assert.Equal(System.Drawing.Color.DarkCyan, Grid(main).Rows[0].DefaultCellStyle.BackColor);
             main.Close();

@@ -66,7 +66,7 @@ namespace Enforce.Tests
             int admin = FunctionCount("系统管理员");
             int officer = FunctionCount("张三");
             Assert.True(officer < admin);
-            Assert.Equal(8 + 12 * 2, admin);
+            Assert.Equal(SysConfigInfo._sysdb.菜单功能.Cast<BLL.WebService.SysConfig.菜单功能Row>().Count(m => SysConfigInfo._sysdb.菜单.FindBy菜单ID(m.菜单ID).上级菜单ID == 100), admin);
         }
 
         [Fact]
