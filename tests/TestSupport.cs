@@ -21,6 +21,51 @@ namespace Enforce.Tests
             if (!keepData) ServiceData.Folder = Path.Combine(Path.GetTempPath(), "enforce-tests", Guid.NewGuid().ToString("N"));
             EnforceInfo._enforcement = new BLL.EnfService.Enforcement();
             Assert.Equal("OK", SysConfigInfo.Login(姓名));
+            Microsoft.Office.Interop.Word.Application.PrintOutFolder = Path.Combine(ServiceData.Folder, "打印输出");
+            Microsoft.Office.Interop.Excel.Application.PrintOutFolder = Microsoft.Office.Interop.Word.Application.PrintOutFolder;
+        }
+
+        /// <summary>
+        /// Opens the document of the function for the case as the case list does: the case is
+        /// loaded into the list's table, FrmInstruments shows the panel; returns the host.
+        /// </summary>
+        public static FrmInstruments OpenDocument(int 案件ID, int 功能ID)
+        {
+            EnforceInfo._enforcement.案件.Clear();
+            EnforceInfo._enforcement.案件.Merge(EnforceInfo._BnsEnforcement.GetEnforcementsByConditions(new BLL.EnfService.Enforcement.查询条件DataTable()));
+            FrmInstruments host = new FrmInstruments();
+            host.EnforcementID = 案件ID;
+            host.FunctionID = 功能ID;
+            host.Show();
+            return host;
+        }
+
+        public static T Panel<T>(FrmInstruments host) where T : BaseUserControl
+        {
+            return (T)Get<BaseUserControl>(host, "currentControl");
+        }
+
+        /// <summary>The print-outs written so far, oldest first.</summary>
+        public static string[] PrintOuts()
+        {
+            string folder = Microsoft.Office.Interop.Word.Application.PrintOutFolder;
+            if (!Directory.Exists(folder)) return new string[0];
+            string[] files = Directory.GetFiles(folder);
+            Array.Sort(files, (a, b) => File.GetLastWriteTimeUtc(a).CompareTo(File.GetLastWriteTimeUtc(b)));
+            return files;
+        }
+
+        /// <summary>The text of a .docx, paragraphs joined by new lines.</summary>
+        public static string DocText(string file)
+        {
+            using (FileStream fs = File.OpenRead(file))
+            {
+                NPOI.XWPF.UserModel.XWPFDocument doc = new NPOI.XWPF.UserModel.XWPFDocument(fs);
+                System.Text.StringBuilder text = new System.Text.StringBuilder();
+                foreach (NPOI.XWPF.UserModel.XWPFParagraph p in doc.Paragraphs) text.AppendLine(p.ParagraphText);
+                foreach (NPOI.XWPF.UserModel.XWPFTable t in doc.Tables) text.AppendLine(t.Text);
+                return text.ToString();
+            }
         }
 
         /// <summary>Stores a case as the server holds it (test data); returns its ID.</summary>

@@ -230,7 +230,7 @@ namespace Microsoft.Office.Interop.Word
                     t.Value = text.Substring(i, j - i);
                     t.space = "preserve";
                 }
-                if (j < text.Length && text[j] == '\n') r.AddNewBr();
+                if (j < text.Length && text[j] == '\n') r.AddNewBr().type = ST_BrType.textWrapping;
                 else if (j < text.Length) r.AddNewTab();
             }
             p.Items.Insert(index, r);
