@@ -53,18 +53,36 @@ namespace Enforce
             BaseUserControl control = (BaseUserControl)t.Assembly.CreateInstance(row.文书类名);
             control.iEnforcement = EnforcementID;
             control.Dock = DockStyle.Fill;
+            // The panel is set up and filled before it is shown.
+            control.InitControls();
+            control.ShowData();
+            // Mono's grids start an empty new row when bound to an empty view; it is no record.
+            foreach (DataRowView r in PendingNewRows(control)) r.CancelEdit();
             panel1.Controls.Clear();
             panel1.Controls.Add(control);
             currentControl = control;
             FunctionID = 功能ID;
-            control.InitControls();
-            control.ShowData();
 
             stepFunctions = StepFunctions(功能ID);
             int i = stepFunctions.IndexOf(功能ID);
             btn上一步.Enabled = i > 0;
             btn下一步.Enabled = i >= 0 && i < stepFunctions.Count - 1;
             return true;
+        }
+
+        static List<DataRowView> PendingNewRows(Control c)
+        {
+            List<DataRowView> rows = new List<DataRowView>();
+            DataGridView grid = c as DataGridView;
+            if (grid != null && grid.DataSource is DataView)
+            {
+                foreach (DataRowView r in (DataView)grid.DataSource)
+                {
+                    if (r.IsNew) rows.Add(r);
+                }
+            }
+            foreach (Control child in c.Controls) rows.AddRange(PendingNewRows(child));
+            return rows;
         }
 
         /// <summary>The functions the user may use of the menu that holds the function, in order.</summary>

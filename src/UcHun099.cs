@@ -243,11 +243,8 @@ namespace Enforce
             }
 
             String strFileName = Application.StartupPath + @"\模板\099_卷内目录_湖南省.xlsx";
-            Type objClassType;
-            //26.为了以后后期绑定,而获得Excel的类型
-            objClassType = Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046"));
             //27.创建Excel进程实例
-            Excel.Application xlsApp = (Excel.Application)Activator.CreateInstance(objClassType);
+            Excel.Application xlsApp = new Excel.Application();
             try
             {
                 // Alerts are turned off so no Excel dialog waits for input while the process is
@@ -504,7 +501,7 @@ namespace Enforce
         {
             // Page numbering always starts at 1.
             Byte byPageFrom = 1;//要指定从第几页开始
-            BLL.EnfService.Enforcement.卷内目录DataTable dt = (BLL.EnfService.Enforcement.卷内目录DataTable)dgvList.DataSource;
+            BLL.EnfService.Enforcement.卷内目录DataTable dt = (BLL.EnfService.Enforcement.卷内目录DataTable)(dgvList.DataSource is DataView ? ((DataView)dgvList.DataSource).Table : dgvList.DataSource);
             Byte bySerial = 1;
             // This walks the sorted DefaultView, so numbers and pages follow the order shown in
             // the grid. The view is sorted on 序号 in both ShowData and ShowTemplateData.

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.IO;
 using BLL;
-using BLL.EnfService.EnforcementTableAdapters;
 using BLL.EnfService;
 
 namespace Enforce
@@ -240,7 +239,7 @@ namespace Enforce
             }
 
             string fileName = System.Windows.Forms.Application.StartupPath + "\\模板\\099_卷内目录.xlsx";
-            Microsoft.Office.Interop.Excel.Application excel = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));   // 创建EXCEL进程
+            Microsoft.Office.Interop.Excel.Application excel = new Microsoft.Office.Interop.Excel.Application();   // 创建EXCEL进程
             try
             {
                 excel.Visible = false;
@@ -310,7 +309,7 @@ namespace Enforce
         private void PrintGxq()			//广西卷内目录文书!
         {
             string fileName = System.Windows.Forms.Application.StartupPath + "\\模板\\099_卷内目录_广西.xlsx";
-            Microsoft.Office.Interop.Excel.Application excel = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));   // 创建EXCEL进程
+            Microsoft.Office.Interop.Excel.Application excel = new Microsoft.Office.Interop.Excel.Application();   // 创建EXCEL进程
             try
             {
                 excel.Visible = false;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
 using System.Reflection;
 using BLL;
-using BLL.EnfService.SysConfig;
 using SysConfigApp;
 
 
@@ -70,6 +69,7 @@ namespace Enforce
                     MessageBox.Show("保存失败！错误信息为：【" + msg + "】", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
+                EnforceInfo._enforcement.卷内目录.AcceptChanges();
 
                 MessageBox.Show("保存成功！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -143,7 +143,7 @@ namespace Enforce
                 // "%013". The current format is tried first, then Word.
                 DataRow[] drs = SysConfigInfo._sysdb.文书模板.Select("文书格式='" + SysConfigInfo._fileformat.ToString() + "' and 文书类名 like 'Enforce.Uc%' and 文书类名 like '%" + r.文书ID.ToString().PadLeft(3, '0') + "'");
                 if (drs.Length == 0)
-                    drs = SysConfigInfo._sysdb.文书模板.Select("文书格式='" + 执法文书系统文书格式.WORD.ToString() + "' and 文书类名 like 'Enforce.Uc%' and 文书类名 like '%" + r.文书ID.ToString().PadLeft(3, '0') + "'");    //在Word格式中寻找对应的文书
+                    drs = SysConfigInfo._sysdb.文书模板.Select("文书格式='" + 执法文书系统文书格式.默认文书格式_Word无专用插件Odt有专用插件.ToString() + "' and 文书类名 like 'Enforce.Uc%' and 文书类名 like '%" + r.文书ID.ToString().PadLeft(3, '0') + "'");    //在Word格式中寻找对应的文书
                 if (drs.Length == 0)
                 {
                     // Throwing here stops the loop, so rows after the missing template are not
@@ -201,7 +201,7 @@ namespace Enforce
 
             string strTemplateFile = Application.StartupPath + "\\模板\\099_卷内目录.xlsx";
 
-            Excel.Application oXL = (Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+            Excel.Application oXL = new Excel.Application();
 
             
             try

@@ -218,7 +218,7 @@ namespace Enforce.Tests
         }
 
         [Fact]
-        public void FunctionsNeedingACaseSaySoAndDetailsOpenTheDocumentHost()
+        public void FunctionsNeedingACaseSaySoAndOthersOpenTheDocumentHost()
         {
             MainForm2 main = Start("系统管理员");
             var seen = TestSupport.Dialogs(() => TestSupport.Call(main, "btn案件详情_Click", null, null));
@@ -226,8 +226,10 @@ namespace Enforce.Tests
             int id = TestSupport.AddCase("王某");
             Query(main);
             Select(main, id);
-            seen = TestSupport.Dialogs(() => TestSupport.Call(main, "btn案件详情_Click", null, null));
-            Assert.Contains("出错提示|该功能【案件详情】尚未开发！", seen);
+            TreeNode node = new TreeNode("案件数量统计") { Name = "321" };
+            new TreeNode("案件管理").Nodes.Add(node);
+            seen = TestSupport.Dialogs(() => TestSupport.Call(main, "tvMenu_NodeMouseClick", null, new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0)));
+            Assert.Contains("出错提示|该功能【案件数量统计】尚未开发！", seen);
             main.Close();
         }
 

@@ -55,6 +55,19 @@ namespace Enforce.Tests
             return files;
         }
 
+        /// <summary>The first sheet of an .xlsx print-out.</summary>
+        public static NPOI.SS.UserModel.ISheet Sheet(string file)
+        {
+            using (FileStream fs = File.OpenRead(file)) return new NPOI.XSSF.UserModel.XSSFWorkbook(fs).GetSheetAt(0);
+        }
+
+        public static string Cell(NPOI.SS.UserModel.ISheet sheet, int row, int column)
+        {
+            NPOI.SS.UserModel.IRow r = sheet.GetRow(row - 1);
+            NPOI.SS.UserModel.ICell c = r == null ? null : r.GetCell(column - 1);
+            return c == null ? "" : c.ToString();
+        }
+
         /// <summary>The text of a .docx, paragraphs joined by new lines.</summary>
         public static string DocText(string file)
         {
