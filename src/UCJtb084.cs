@@ -3,8 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using BLL;
-using BLL.EnfService.Enforcement;
-using BLL.EnfService.EnforceInfoTableAdapters;
+using static BLL.EnfService.Enforcement;
 using Common;
 using Reports;
 

@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using Common;
 using BLL;
-using BLL.EnfService.Enforcement;
+using static BLL.EnfService.Enforcement;
 using Enforce.Properties;
 using SysConfigApp;
 

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 
 using BLL;
-using BLL.EnfService.Enforcement;
+using static BLL.EnfService.Enforcement;
 using System.Linq;
 
 namespace Enforce
@@ -73,7 +73,7 @@ namespace Enforce
                 string[] printData;
                 switch (SysConfigInfo._fileformat)
                 {
-                    case 执法文书系统文书格式.海南省:
+                    case 执法文书系统文书格式.海南省格式:
                         printData = BuildPrintData(dr);
                         PrintExcel("035_文书送达回证_海南省.xlsx", printData);
                         break;
@@ -107,7 +107,7 @@ namespace Enforce
                 string[] printData;
                 switch (SysConfigInfo._fileformat)
                 {
-                    case 执法文书系统文书格式.海南省:
+                    case 执法文书系统文书格式.海南省格式:
                         printData = BuildPrintData(dr);
                         SaveAsExcel("035_文书送达回证_海南省.xlsx", printData);
                         break;
@@ -541,7 +541,7 @@ namespace Enforce
                     data = BuildPrintData_CQS(dr);
                     PrintExcel("035_文书送达回证_重庆市.xlsx", data);
                     break;
-                case (执法文书系统文书格式.海南省):
+                case (执法文书系统文书格式.海南省格式):
                     data = BuildPrintData(dr);
                     PrintExcel("035_文书送达回证_海南省.xlsx", data);
                     break;

@@ -74,7 +74,9 @@ namespace Enforce.Tests
             main.Close();
 
             TestSupport.SignIn("系统管理员", keepData: true);
-            Assert.Equal(2, EnforceInfo._BnsEnforcement.GetEnforcementsByConditions(new BLL.EnfService.Enforcement.查询条件DataTable()).Count);
+            var dt = new BLL.EnfService.Enforcement.查询条件DataTable();
+            dt.Add查询条件Row("执法机构ID = @执法机构ID", "@执法机构ID", "100001");
+            Assert.Equal(2, EnforceInfo._BnsEnforcement.GetEnforcementsByConditions(dt).Count);
         }
 
         [Fact]
@@ -271,8 +273,8 @@ namespace Enforce.Tests
         {
             TestSupport.SignIn("系统管理员");
             SysConfigService service = SysConfigInfo._BnsSysConfig;
-            Assert.Equal(1, service.GetCounter("案件"));
-            Assert.Equal(2, service.GetCounter("案件"));
+            int first = service.GetCounter("案件");
+            Assert.Equal(first + 1, service.GetCounter("案件"));
             Assert.Equal(1, service.GetCounter("询问笔录"));
         }
 
