@@ -58,7 +58,7 @@ namespace Enforce
             control.ShowData();
             // Mono's grids start an empty new row when bound to an empty view; it is no record.
             foreach (DataRowView r in PendingNewRows(control)) r.CancelEdit();
-            panel1.Controls.Clear();
+            if (currentControl != null) currentControl.Dispose();
             panel1.Controls.Add(control);
             currentControl = control;
             FunctionID = 功能ID;

@@ -13,7 +13,7 @@ using NPOI.XSSF.UserModel;
 
 namespace Microsoft.Office.Interop.Excel
 {
-    public enum XlInsertShiftDirection { xlShiftDown = -4121, xlShiftToRight = -4161 }
+    public enum XlInsertShiftDirection { xlShiftDown = -4121 }
 
     public enum XlLineStyle { xlContinuous = 1, xlLineStyleNone = -4142 }
 
@@ -237,8 +237,6 @@ namespace Microsoft.Office.Interop.Excel
             return new Range(ws, r, c, r, c, false);
         }
 
-        public int Row { get { return r1; } }
-        public int Column { get { return c1; } }
         public Range EntireRow { get { return new Range(ws, r1, 1, r2, ws.MaxColumn, true); } }
         public Borders Borders { get { return new Borders(this); } }
 
