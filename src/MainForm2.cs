@@ -133,6 +133,8 @@ namespace Enforce
             cls.Text = "立案";
             if (cls.ShowDialog() == DialogResult.OK)
             {
+                // Mono's grid rebuilds its rows after a change without raising DataBindingComplete.
+                dgvEnf_DataBindingComplete(dgvEnf, null);
                 //选中最后一行
                 int i = dgvEnf.RowCount;
                 // This relies on the registered case having been added to the bound table, so that
@@ -203,6 +205,7 @@ namespace Enforce
             // AcceptChanges removes the deleted row for good, so a later GetChanges does not send
             // it again.
             EnforceInfo._enforcement.案件.AcceptChanges();
+            dgvEnf_DataBindingComplete(dgvEnf, null);
         }
 
         private void MainForm2_Load(object sender, EventArgs e)
@@ -477,6 +480,7 @@ namespace Enforce
             cls.ID = cid;
             cls.Text = "编辑案件信息";
             cls.ShowDialog();
+            dgvEnf_DataBindingComplete(dgvEnf, null);
         }
 
         #endregion
@@ -535,6 +539,7 @@ namespace Enforce
                         frm.Text = s执法机关;
                         frm.FunctionID = iFunction;
                         frm.ShowDialog();
+                        dgvEnf_DataBindingComplete(dgvEnf, null);
                         break;
                 }
             }
@@ -662,6 +667,7 @@ namespace Enforce
             frm.Text = "案件详情";
             frm.FunctionID = 208;
             frm.ShowDialog();
+            dgvEnf_DataBindingComplete(dgvEnf, null);
         }
 
         private void dgvEnf_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)

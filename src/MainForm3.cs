@@ -297,6 +297,8 @@ namespace Enforce
                 frmIns.Text = thisFuncName;
                 frmIns.FunctionID = thisFuncID;
                 frmIns.ShowDialog();
+                // Mono's grid rebuilds its rows after a saved case field without raising DataBindingComplete.
+                dgvEnf_DataBindingComplete(dgvEnf, null);
             }
             catch (Exception ex)
             {
@@ -391,6 +393,7 @@ namespace Enforce
             // The case-detail view is a fixed function ID, passed like any tree-menu function.
             frmIns.FunctionID = 208;
             frmIns.ShowDialog();
+            dgvEnf_DataBindingComplete(dgvEnf, null);
         }
 
         private void Button导出_Click(object sender, EventArgs e)

@@ -38,7 +38,7 @@ namespace Enforce
 
             lblProductName.Text = BLL.SysConfigInfo.CurrentEnforceOrgan.扩展1;
             lblUnit.Text = string.Format("{0}专用版", BLL.SysConfigInfo.CurrentOrgan.机构名称);
-            lblVersion.Text = string.Format("版本号：Ｖ{0}", this.ProductVersion);
+            lblVersion.Text = string.Format("版本号：Ｖ{0}", Application.ProductVersion);
             // Called once the label texts are set, because the AutoSize labels change width when
             // their text changes and must be centred again.
             MainFormLevel1_Resize(null, null);

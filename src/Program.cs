@@ -16,6 +16,8 @@ namespace Enforce
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            Application.ThreadException += (sender, e) =>
+                MessageBox.Show(e.Exception.Message, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
             string 主窗口 = args.Length > 0 ? args[0] : "MainForm2";
             string 用户 = args.Length > 1 ? args[1] : "系统管理员";

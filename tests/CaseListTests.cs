@@ -69,6 +69,8 @@ namespace Enforce.Tests
             }
             Assert.Equal(new[] { "王某", "李某" }, Parties(main));
             Assert.Equal(1, Grid(main).CurrentCell.RowIndex);
+            Assert.Equal("2", Grid(main).Rows[1].HeaderCell.Value);
+            Assert.Equal(System.Drawing.Color.DarkCyan, Grid(main).Rows[0].DefaultCellStyle.BackColor);
             Query(main);
             Assert.Equal(new[] { "王某", "李某" }, Parties(main));
             main.Close();
@@ -93,6 +95,20 @@ namespace Enforce.Tests
             seen = TestSupport.Dialogs(() => TestSupport.Call(main, "Button立案_Click", null, null));
             Assert.Equal(new[] { "出错提示|你没有文书创建权限！" }, seen);
             main.Close();
+        }
+
+        [Fact]
+        public void OfficersTreesListOnlyTheFunctionsTheyHold()
+        {
+            foreach (string[] who in new[] { new[] { "张三", "删除案件信息" }, new[] { "王五", "新案件登记" } })
+            {
+                MainForm2 main = Start(who[0]);
+                TestSupport.Call(main, "lbl新案件登记_Click", null, EventArgs.Empty);
+                var shown = TestSupport.Get<TreeView>(main, "tvMenu").Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text);
+                Assert.Contains("案件详情", shown);
+                Assert.DoesNotContain(who[1], shown);
+                main.Close();
+            }
         }
 
         [Fact]

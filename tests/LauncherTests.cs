@@ -27,13 +27,23 @@ namespace Enforce.Tests
             MainFormLevel1 main = StartLauncher("系统管理员");
             Assert.Equal("交通运输综合执法系统", TestSupport.Get<Label>(main, "lblProductName").Text);
             Assert.Equal("某市交通运输综合执法支队专用版", TestSupport.Get<Label>(main, "lblUnit").Text);
-            Assert.StartsWith("版本号：Ｖ", TestSupport.Get<Label>(main, "lblVersion").Text);
+            Assert.Equal("版本号：Ｖ" + typeof(MainFormLevel1).Assembly.GetName().Version, TestSupport.Get<Label>(main, "lblVersion").Text);
             Assert.Equal("姓名：系统管理员", TestSupport.Get<ToolStripStatusLabel>(main, "lbl用户").Text);
             Assert.Equal("部门：法制科（编码：FZ）", TestSupport.Get<ToolStripStatusLabel>(main, "lbl部门").Text);
             ToolStrip ts = TestSupport.Get<ToolStrip>(main, "tsMainMenu");
             Assert.Equal(SysConfigInfo._sysdb.系统菜单.Count, ts.Items.Cast<ToolStripItem>().Count(i => "动态".Equals(i.Tag)));
             Assert.Equal("执法办案", ts.Items[1].Text);
             main.Close();
+        }
+
+        [Fact]
+        public void StartShowsAnUncaughtErrorInItsErrorBox()
+        {
+            var start = typeof(MainFormLevel1).Assembly.GetType("Enforce.Program").GetMethod("Main", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
+            var seen = TestSupport.Dialogs(() => start.Invoke(null, new object[] { new[] { "MainForm2", "无此人" } }));
+            Assert.Equal(new[] { "出错提示|登录失败！没有找到用户【无此人】！" }, seen);
+            seen = TestSupport.Dialogs(() => Application.OnThreadException(new System.Exception("所选文书没有找到对应系统功能")));
+            Assert.Equal(new[] { "出错提示|所选文书没有找到对应系统功能" }, seen);
         }
 
         [Fact]

@@ -98,6 +98,19 @@ namespace Enforce.Tests
         }
 
         [Fact]
+        public void SeedCaseTakesNewInterviewsAndReceipts()
+        {
+            TestSupport.SignIn("系统管理员");
+            foreach (int 功能ID in new[] { 1005, 1035 })
+            {
+                FrmInstruments host = TestSupport.OpenDocument(1, 功能ID);
+                Click(host, "btnAdd_Click", f => { });
+                Assert.Equal(1, List(host).RowCount);
+                host.Close();
+            }
+        }
+
+        [Fact]
         public void CancelAfterAddLeavesNoRecord()
         {
             int id = NewCase("系统管理员");
