@@ -108,6 +108,7 @@ namespace Enforce
         {
             try
             {
+                dgvList.EndEdit();
                 // GetChanges returns null when no row has been added, modified or deleted since
                 // the last AcceptChanges.
                 BLL.EnfService.Enforcement.卷内目录DataTable dts = (BLL.EnfService.Enforcement.卷内目录DataTable )BLL.EnforceInfo._enforcement.卷内目录.GetChanges();

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -154,6 +155,19 @@ namespace Enforce.Tests
             seen = TestSupport.Dialogs(() => TestSupport.Call(host, "btn打印_Click", null, EventArgs.Empty));
             Assert.Empty(seen);
             Assert.Single(TestSupport.PrintOuts());
+            host.Close();
+        }
+
+        [Fact]
+        public void HunanSavesTheCellBeingEdited()
+        {
+            int id = CaseWithDocuments("周敏");
+            FrmInstruments host = TestSupport.OpenDocument(id, 1099);
+            DataGridView grid = TestSupport.Get<DataGridView>(TestSupport.Panel<UcHun099>(host), "dgvList");
+            grid.CurrentCell = grid.Rows[0].Cells["文号"];
+            grid.EditingControl.Text = "询〔2024〕7号";
+            Save(host);
+            Assert.Equal("询〔2024〕7号", EnforceInfo._BnsEnforcement.Load099ByID(id).Select("序号 = 1")[0]["文号"]);
             host.Close();
         }
 
