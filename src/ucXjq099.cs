@@ -369,10 +369,6 @@ namespace Enforce
             dgvr.Cells["序号"].Value = dgvList.Rows[iRowIndex - 1].Cells["序号"].Value;
             dgvList.Rows[iRowIndex - 1].Cells["序号"].Value = iTemp;
 
-            // AcceptChanges clears change tracking for the whole table. After this, the swap and
-            // any earlier unsaved edits no longer appear in GetChanges() for SaveData.
-            EnforceInfo._enforcement.卷内目录.AcceptChanges();
-
             dgvList.Rows[iRowIndex].Selected = false;
             dgvList.Rows[iRowIndex - 1].Selected = true;
         }
@@ -388,7 +384,7 @@ namespace Enforce
 
             DataGridViewRow dgvr = dgvList.SelectedRows[0];
             int iRowIndex = dgvr.Index;
-            if (iRowIndex == EnforceInfo._enforcement.卷内目录.Count - 1)
+            if (iRowIndex == dgvList.Rows.Count - 1)
                 return;
 
             int iTemp = Convert.ToInt32(dgvr.Cells["序号"].Value);
@@ -396,8 +392,6 @@ namespace Enforce
             // selection follows it to iRowIndex + 1.
             dgvr.Cells["序号"].Value = dgvList.Rows[iRowIndex + 1].Cells["序号"].Value;
             dgvList.Rows[iRowIndex + 1].Cells["序号"].Value = iTemp;
-
-            EnforceInfo._enforcement.卷内目录.AcceptChanges();
 
             dgvList.Rows[iRowIndex].Selected = false;
             dgvList.Rows[iRowIndex + 1].Selected = true;

@@ -172,6 +172,26 @@ namespace Enforce.Tests
         }
 
         [Fact]
+        public void XinjiangMovesAreSavedAndDownStopsAtTheLastShownRow()
+        {
+            int id = CaseWithDocuments("陈疆");
+            FrmInstruments host = TestSupport.OpenDocument(id, 1099);
+            UcXjq099 panel = TestSupport.Panel<UcXjq099>(host);
+            DataGridView grid = TestSupport.Get<DataGridView>(panel, "dgvList");
+            TestSupport.Dialogs(() => TestSupport.Call(panel, "btnRefresh_Click", null, EventArgs.Empty), answer: DialogResult.Yes);
+            grid.Rows[1].Selected = true;
+            TestSupport.Call(panel, "btnUp_Click", null, EventArgs.Empty);
+            Save(host);
+            Assert.Equal("称重和卸载单", EnforceInfo._BnsEnforcement.Load099ByID(id).Select("序号 = 1")[0]["材料名称"]);
+            grid.Rows[1].Selected = true;
+            TestSupport.Call(panel, "btnDelete_Click", null, EventArgs.Empty);
+            grid.Rows[0].Selected = true;
+            TestSupport.Call(panel, "btnDown_Click", null, EventArgs.Empty);
+            Assert.Equal(new[] { "称重和卸载单" }, Rows().Select(r => r.材料名称));
+            host.Close();
+        }
+
+        [Fact]
         public void TemplateRowsAreAddedMovedAndDeletedIn范文管理()
         {
             CaseWithDocuments("系统管理员");
