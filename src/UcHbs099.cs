@@ -69,6 +69,13 @@ namespace Enforce
             try
             {
                 dgvList.EndEdit();
+                // A row added in the grid's new-row line has a negative ID from the key's
+                // AutoIncrement. It is stored under a fresh ID from the counter, in this case.
+                foreach (Enforcement.卷内目录Row r in EnforceInfo._enforcement.卷内目录.Select("卷内目录ID < 0"))
+                {
+                    r.卷内目录ID = SysConfigInfo._BnsSysConfig.GetCounter(EnforceInfo._enforcement.卷内目录.TableName);
+                    r.案件ID = iEnforcement;
+                }
                 // GetChanges returns null when no row was added, modified or deleted since the
                 // last AcceptChanges.
                 BLL.EnfService.Enforcement.卷内目录DataTable dt = (BLL.EnfService.Enforcement.卷内目录DataTable)EnforceInfo._enforcement.卷内目录.GetChanges();

@@ -192,6 +192,19 @@ namespace Enforce.Tests
         }
 
         [Fact]
+        public void HebeiKeepsARowAddedInTheNewRowLine()
+        {
+            int id = CaseWithDocuments("赵强");
+            FrmInstruments host = TestSupport.OpenDocument(id, 1099);
+            DataRowView added = EnforceInfo._enforcement.卷内目录.DefaultView.AddNew();
+            added["材料名称"] = "现场照片";
+            added.EndEdit();
+            Save(host);
+            host.Close();
+            Assert.Single(EnforceInfo._BnsEnforcement.Load099ByID(id).Select("材料名称 = '现场照片' and 卷内目录ID > 0"));
+        }
+
+        [Fact]
         public void TemplateRowsAreAddedMovedAndDeletedIn范文管理()
         {
             CaseWithDocuments("系统管理员");
