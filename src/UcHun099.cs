@@ -351,10 +351,8 @@ namespace Enforce
             BLL.EnfService.Enforcement.卷内目录DataTable dt = (BLL.EnfService.Enforcement.卷内目录DataTable)dgvList.DataSource;
 
             BLL.EnfService.Enforcement.卷内目录Row newRow = dt.New卷内目录Row();
-            // Custom entries get zero or a negative ID (0 when the table is empty, -3 when it
-            // holds three rows), which keeps them apart from the positive type values used for
-            // system entries.
-            newRow.卷内目录ID = -dt.Count;
+            // Custom entries get a negative ID from the key's AutoIncrement, which keeps them apart
+            // from the positive type values used for system entries.
             newRow.案件ID = 0;
             newRow.文书ID = 0;
             newRow.对象ID = 0;

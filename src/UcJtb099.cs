@@ -388,7 +388,6 @@ namespace Enforce
             Enforcement.卷内目录DataTable dt = (Enforcement.卷内目录DataTable)this.dgvList.DataSource;
             Enforcement.卷内目录Row row = dt.New卷内目录Row();
             // Custom entries carry 文书ID 0, which batch make, batch print and view all skip.
-            row.卷内目录ID = -dt.Count;										//负数表示没有营盘值！
             row.案件ID = 0;
             row.文书ID = 0;
             row.对象ID = 0;

@@ -191,6 +191,28 @@ namespace Enforce.Tests
             host.Close();
         }
 
+        [Theory]
+        [InlineData(typeof(UcJtb099))]
+        [InlineData(typeof(UcHun099))]
+        public void 范文CustomRowsAddedAfterADeleteAreKept(Type type)
+        {
+            CaseWithDocuments("系统管理员");
+            BaseUserControl panel = (BaseUserControl)Activator.CreateInstance(type);
+            Form form = new Form();
+            form.Controls.Add(panel);
+            form.Show();
+            panel.ShowTemplateData(1);
+            TestSupport.Call(panel, "btnInsert_Click", null, EventArgs.Empty);
+            TestSupport.Get<DataGridView>(panel, "dgvList").Rows[0].Selected = true;
+            TestSupport.Call(panel, "btnDelete_Click", null, EventArgs.Empty);
+            TestSupport.Call(panel, "btnInsert_Click", null, EventArgs.Empty);
+            panel.SaveTemplateData(1);
+            form.Close();
+            var saved = new Enforcement.卷内目录DataTable();
+            saved.ReadXml(new StringReader(SysConfigInfo.GetTemplateText(1, 99, "卷内目录")));
+            Assert.Equal(2, saved.Select("文书ID = 0").Length);
+        }
+
         [Fact]
         public void HebeiKeepsARowAddedInTheNewRowLine()
         {
