@@ -106,6 +106,7 @@ namespace Enforce
             this.dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvList.Size = new System.Drawing.Size(792, 689);
             this.dgvList.TabIndex = 11;
+            this.dgvList.UserAddedRow += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgvList_UserAddedRow);
             // 
             // 序号
             // 

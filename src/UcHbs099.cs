@@ -386,6 +386,13 @@ namespace Enforce
             }
         }
 
+        private void dgvList_UserAddedRow(object sender, DataGridViewRowEventArgs e)
+        {
+            // A row added in the new-row line goes below the others (label1): numbered last, it does
+            // not move in the view sorted by 序号 when committed, which Mono's grid cannot take.
+            ((DataRowView)BindingContext[dgvList.DataSource].Current)["序号"] = EnforceInfo._enforcement.卷内目录.Count + 1;
+        }
+
         private void btnViewLogs_Click(object sender, EventArgs e)
         {
             SysConfigApp.FrmLogs frm = new SysConfigApp.FrmLogs();

@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -218,9 +217,10 @@ namespace Enforce.Tests
         {
             int id = CaseWithDocuments("赵强");
             FrmInstruments host = TestSupport.OpenDocument(id, 1099);
-            DataRowView added = EnforceInfo._enforcement.卷内目录.DefaultView.AddNew();
-            added["材料名称"] = "现场照片";
-            added.EndEdit();
+            DataGridView grid = TestSupport.Get<DataGridView>(TestSupport.Panel<UcHbs099>(host), "dgvList");
+            grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells["材料名称"];
+            grid.EditingControl.Text = "现场照片";
+            grid.CurrentCell = grid.Rows[0].Cells["材料名称"];
             Save(host);
             host.Close();
             Assert.Single(EnforceInfo._BnsEnforcement.Load099ByID(id).Select("材料名称 = '现场照片' and 卷内目录ID > 0"));
