@@ -158,6 +158,75 @@ namespace Enforce.Tests
         }
 
         [Fact]
+        public void HunanSavesTheCellBeingEdited()
+        {
+            int id = CaseWithDocuments("周敏");
+            FrmInstruments host = TestSupport.OpenDocument(id, 1099);
+            DataGridView grid = TestSupport.Get<DataGridView>(TestSupport.Panel<UcHun099>(host), "dgvList");
+            grid.CurrentCell = grid.Rows[0].Cells["文号"];
+            grid.EditingControl.Text = "询〔2024〕7号";
+            Save(host);
+            Assert.Equal("询〔2024〕7号", EnforceInfo._BnsEnforcement.Load099ByID(id).Select("序号 = 1")[0]["文号"]);
+            host.Close();
+        }
+
+        [Fact]
+        public void XinjiangMovesAreSavedAndDownStopsAtTheLastShownRow()
+        {
+            int id = CaseWithDocuments("陈疆");
+            FrmInstruments host = TestSupport.OpenDocument(id, 1099);
+            UcXjq099 panel = TestSupport.Panel<UcXjq099>(host);
+            DataGridView grid = TestSupport.Get<DataGridView>(panel, "dgvList");
+            TestSupport.Dialogs(() => TestSupport.Call(panel, "btnRefresh_Click", null, EventArgs.Empty), answer: DialogResult.Yes);
+            grid.Rows[1].Selected = true;
+            TestSupport.Call(panel, "btnUp_Click", null, EventArgs.Empty);
+            Save(host);
+            Assert.Equal("称重和卸载单", EnforceInfo._BnsEnforcement.Load099ByID(id).Select("序号 = 1")[0]["材料名称"]);
+            grid.Rows[1].Selected = true;
+            TestSupport.Call(panel, "btnDelete_Click", null, EventArgs.Empty);
+            grid.Rows[0].Selected = true;
+            TestSupport.Call(panel, "btnDown_Click", null, EventArgs.Empty);
+            Assert.Equal(new[] { "称重和卸载单" }, Rows().Select(r => r.材料名称));
+            host.Close();
+        }
+
+        [Theory]
+        [InlineData(typeof(UcJtb099))]
+        [InlineData(typeof(UcHun099))]
+        public void 范文CustomRowsAddedAfterADeleteAreKept(Type type)
+        {
+            CaseWithDocuments("系统管理员");
+            BaseUserControl panel = (BaseUserControl)Activator.CreateInstance(type);
+            Form form = new Form();
+            form.Controls.Add(panel);
+            form.Show();
+            panel.ShowTemplateData(1);
+            TestSupport.Call(panel, "btnInsert_Click", null, EventArgs.Empty);
+            TestSupport.Get<DataGridView>(panel, "dgvList").Rows[0].Selected = true;
+            TestSupport.Call(panel, "btnDelete_Click", null, EventArgs.Empty);
+            TestSupport.Call(panel, "btnInsert_Click", null, EventArgs.Empty);
+            panel.SaveTemplateData(1);
+            form.Close();
+            var saved = new Enforcement.卷内目录DataTable();
+            saved.ReadXml(new StringReader(SysConfigInfo.GetTemplateText(1, 99, "卷内目录")));
+            Assert.Equal(2, saved.Select("文书ID = 0").Length);
+        }
+
+        [Fact]
+        public void HebeiKeepsARowAddedInTheNewRowLine()
+        {
+            int id = CaseWithDocuments("赵强");
+            FrmInstruments host = TestSupport.OpenDocument(id, 1099);
+            DataGridView grid = TestSupport.Get<DataGridView>(TestSupport.Panel<UcHbs099>(host), "dgvList");
+            grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells["材料名称"];
+            grid.EditingControl.Text = "现场照片";
+            grid.CurrentCell = grid.Rows[0].Cells["材料名称"];
+            Save(host);
+            host.Close();
+            Assert.Single(EnforceInfo._BnsEnforcement.Load099ByID(id).Select("材料名称 = '现场照片' and 卷内目录ID > 0"));
+        }
+
+        [Fact]
         public void TemplateRowsAreAddedMovedAndDeletedIn范文管理()
         {
             CaseWithDocuments("系统管理员");
