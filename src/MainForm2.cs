@@ -138,9 +138,13 @@ namespace Enforce
                 //选中最后一行
                 int i = dgvEnf.RowCount;
                 // This relies on the registered case having been added to the bound table, so that
-                // it shows as the last grid row once the dialog returns OK.
-                dgvEnf.Rows[i - 1].Selected = true;
-                dgvEnf.CurrentCell = dgvEnf.Rows[i - 1].Cells[0];
+                // it shows as the last grid row once the dialog returns OK, unless a stage filter
+                // hides every row.
+                if (i > 0)
+                {
+                    dgvEnf.Rows[i - 1].Selected = true;
+                    dgvEnf.CurrentCell = dgvEnf.Rows[i - 1].Cells[0];
+                }
             }
         }
 
@@ -667,6 +671,7 @@ namespace Enforce
             frm.Text = "案件详情";
             frm.FunctionID = 208;
             frm.ShowDialog();
+            frm.Dispose();
             dgvEnf_DataBindingComplete(dgvEnf, null);
         }
 

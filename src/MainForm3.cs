@@ -393,6 +393,7 @@ namespace Enforce
             // The case-detail view is a fixed function ID, passed like any tree-menu function.
             frmIns.FunctionID = 208;
             frmIns.ShowDialog();
+            frmIns.Dispose();
             dgvEnf_DataBindingComplete(dgvEnf, null);
         }
 

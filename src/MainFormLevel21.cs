@@ -130,6 +130,7 @@ namespace Enforce
                     frmMainFormLv31.FunctionName = wsmbRow.文书类名;
                     frmMainFormLv31.FunctionText = wsmbRow.功能Row.显示文本;
                     frmMainFormLv31.ShowDialog();
+                    frmMainFormLv31.Dispose();
                 }
 
             }

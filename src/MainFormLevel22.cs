@@ -87,6 +87,7 @@ namespace Enforce
             frmMainFormLv32.MenuID = Convert.ToInt32(item.Name);
             // Modal: this window waits until the child menu window closes.
             frmMainFormLv32.ShowDialog();
+            frmMainFormLv32.Dispose();
         }
 
         protected override void Dispose(bool disposing)

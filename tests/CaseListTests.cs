@@ -73,12 +73,20 @@ namespace Enforce.Tests
             Assert.Equal(System.Drawing.Color.DarkCyan, Grid(main).Rows[0].DefaultCellStyle.BackColor);
             Query(main);
             Assert.Equal(new[] { "王某", "李某" }, Parties(main));
+            // A stage filter that hides the new case leaves no row to select.
+            TestSupport.Call(main, "lbl结案审批_Click", null, EventArgs.Empty);
+            TestSupport.Dialogs(() => TestSupport.Call(main, "Button立案_Click", null, null), f =>
+            {
+                TestSupport.Get<TextBox>(f, "tbx当事人").Text = "张某";
+                TestSupport.Call(f, "btnOK_Click", null, EventArgs.Empty);
+            });
+            Assert.Equal(0, Grid(main).RowCount);
             main.Close();
 
             TestSupport.SignIn("系统管理员", keepData: true);
             var dt = new BLL.EnfService.Enforcement.查询条件DataTable();
             dt.Add查询条件Row("执法机构ID = @执法机构ID", "@执法机构ID", "100001");
-            Assert.Equal(2, EnforceInfo._BnsEnforcement.GetEnforcementsByConditions(dt).Count);
+            Assert.Equal(3, EnforceInfo._BnsEnforcement.GetEnforcementsByConditions(dt).Count);
         }
 
         [Fact]
