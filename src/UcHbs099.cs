@@ -119,8 +119,13 @@ namespace Enforce
         {
             if (MessageBox.Show("每次自动计算将清除所有人工填写的信息。请确认是否需要自动计算？", "请确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.No)
                 return;
-            // Stored rows are deleted on the server first. If that fails, the local table is left
-            // untouched and nothing is regenerated.
+            // Stored rows are deleted on the server first. If the case's 案由 has no template, or the
+            // delete fails, the local table is left untouched and nothing is regenerated.
+            if (SysConfigInfo.GetTemplateText(EnforceInfo._enforcement.案件.FindBy案件ID(iEnforcement).案由ID, (int)执法文书系统文书ID.卷内目录目录, "卷内目录") == "")
+            {
+                MessageBox.Show("请先到范文管理里面设置“卷内目录”的范文！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             if (EnforceInfo._enforcement.卷内目录.Count > 0)
             {
                 string s = EnforceInfo._BnsEnforcement.Delete099ByEnfID(iEnforcement);
@@ -309,7 +314,7 @@ namespace Enforce
             DialogResult dr = MessageBox.Show("请您确认是否直接打印所选文书？如果点“是”，所选文书会直接打印到纸上，不会显示预览界面；如果点“否”，则取消本次打印操作。", "请确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
             if (dr != DialogResult.Yes)
                 return;
-            foreach (BLL.EnfService.Enforcement.卷内目录Row cr in EnforceInfo._enforcement.卷内目录)
+            foreach (BLL.EnfService.Enforcement.卷内目录Row cr in EnforceInfo._enforcement.卷内目录.Select())
             {
                 if (cr.文书ID == 0)
                     continue;
@@ -341,7 +346,7 @@ namespace Enforce
             DialogResult dr = MessageBox.Show("请您确认是否立即制作卷内目录中所包含的全部系统文书？", "请确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
             if (dr != DialogResult.Yes)
                 return;
-            foreach (BLL.EnfService.Enforcement.卷内目录Row cr in EnforceInfo._enforcement.卷内目录)
+            foreach (BLL.EnfService.Enforcement.卷内目录Row cr in EnforceInfo._enforcement.卷内目录.Select())
             {
                 if (cr.文书ID == 0)
                     continue;
@@ -369,9 +374,9 @@ namespace Enforce
 
         private void btnReCalc2_Click(object sender, EventArgs e)
         {
-            // Both counters are bytes. i is the first page of the current entry and j is the next
-            // sequence number.
-            byte i = 1;
+            // i is the first page of the current entry and j is the next sequence number (a byte,
+            // as 序号 is).
+            int i = 1;
             byte j = 1;
             Enforcement.卷内目录DataTable dt = EnforceInfo._enforcement.卷内目录;
             foreach (DataRowView r in dt.DefaultView)

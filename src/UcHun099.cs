@@ -180,7 +180,7 @@ namespace Enforce
 
             // This loops over the table, not the sorted view, so documents print in table order.
             // Rows with 文书ID 0 are custom entries that have no system document.
-            foreach (BLL.EnfService.Enforcement.卷内目录Row row in BLL.EnforceInfo._enforcement.卷内目录)
+            foreach (BLL.EnfService.Enforcement.卷内目录Row row in BLL.EnforceInfo._enforcement.卷内目录.Select())
             {
                 if (row.文书ID == 0)
                     continue;
@@ -499,7 +499,7 @@ namespace Enforce
         private void btnReCalc_Click(object sender, EventArgs e)
         {
             // Page numbering always starts at 1.
-            Byte byPageFrom = 1;//要指定从第几页开始
+            int byPageFrom = 1;//要指定从第几页开始
             BLL.EnfService.Enforcement.卷内目录DataTable dt = (BLL.EnfService.Enforcement.卷内目录DataTable)(dgvList.DataSource is DataView ? ((DataView)dgvList.DataSource).Table : dgvList.DataSource);
             Byte bySerial = 1;
             // This walks the sorted DefaultView, so numbers and pages follow the order shown in
@@ -536,9 +536,13 @@ namespace Enforce
             if (dr != DialogResult.Yes)
                 return;
 
-            // The stored list is deleted before the new one is built. If the template turns out to
-            // be empty, the case is left with no stored list. Rows made by AutoCalc are stored
-            // only on a later SaveData.
+            // The stored list is deleted before the new one is built, unless the case's 案由 has no
+            // template. Rows made by AutoCalc are stored only on a later SaveData.
+            if (BLL.SysConfigInfo.GetTemplateText(BLL.EnforceInfo._enforcement.案件.FindBy案件ID(iEnforcement).案由ID, 99, "卷内目录") == "")
+            {
+                MessageBox.Show("请先到范文管理里面设置“卷内目录”的范文！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             BLL.EnforceInfo._BnsEnforcement.Delete099ByEnfID(iEnforcement);
             BLL.EnforceInfo._enforcement.卷内目录.Clear();
 
@@ -620,7 +624,7 @@ namespace Enforce
                                                 MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
             if (dr != DialogResult.Yes) return;
 
-            foreach (BLL.EnfService.Enforcement.卷内目录Row row in BLL.EnforceInfo._enforcement.卷内目录)
+            foreach (BLL.EnfService.Enforcement.卷内目录Row row in BLL.EnforceInfo._enforcement.卷内目录.Select())
             {
                 if (row.文书ID == 0)
                     continue;

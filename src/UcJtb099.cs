@@ -169,7 +169,7 @@ namespace Enforce
             DialogResult dr = MessageBox.Show("请您确认是否直接打印所选文书？如果点“是”，所选文书会直接打印到纸上，不会显示预览界面；如果点“否”，则取消本次打印操作。", "请确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
             if (dr != DialogResult.Yes)
                 return;
-            foreach (Enforcement.卷内目录Row row in EnforceInfo._enforcement.卷内目录)
+            foreach (Enforcement.卷内目录Row row in EnforceInfo._enforcement.卷内目录.Select())
             {
                 if (row.文书ID == 0)				//如果不是系统文书，则跳过去！
                     continue;
@@ -508,7 +508,7 @@ namespace Enforce
 
         private void btnReCalc_Click(object sender, EventArgs e)
         {
-            byte page = 1;
+            int page = 1;
             byte no = 1;
             Enforcement.卷内目录DataTable dt;
             // In case mode the grid is bound to the table's DefaultView, and in template mode to
@@ -546,9 +546,15 @@ namespace Enforce
             DialogResult dr = MessageBox.Show("请您确认是否要重新生成卷内目录？", "请确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
             if (dr != DialogResult.Yes)
                 return;
-            // The saved entries are deleted from the database at once. The rebuilt list exists
-            // only in memory until SaveData runs. If it is never saved, ShowData finds no entries
-            // next time and rebuilds from the template again.
+            // Without a template for the case's 案由 the saved entries are kept. Otherwise they are
+            // deleted from the database at once. The rebuilt list exists only in memory until
+            // SaveData runs. If it is never saved, ShowData finds no entries next time and
+            // rebuilds from the template again.
+            if (SysConfigInfo.GetTemplateText(EnforceInfo._enforcement.案件.FindBy案件ID(this.iEnforcement).案由ID, 99, "卷内目录") == "")
+            {
+                MessageBox.Show("请先到范文管理里面设置“卷内目录”的范文！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
             EnforceInfo._BnsEnforcement.Delete099ByEnfID(this.iEnforcement);
             EnforceInfo._enforcement.卷内目录.Clear();
             AutoCalc();
@@ -599,7 +605,7 @@ namespace Enforce
             DialogResult dr = MessageBox.Show("请您确认是否立即制作卷内目录中所包含的全部系统文书？", "请确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
             if (dr != DialogResult.Yes)
                 return;
-            foreach (Enforcement.卷内目录Row row in EnforceInfo._enforcement.卷内目录)
+            foreach (Enforcement.卷内目录Row row in EnforceInfo._enforcement.卷内目录.Select())
             {
                 if (row.文书ID == 0)				//如果不是系统文书，则跳过去！
                     continue;

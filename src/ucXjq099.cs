@@ -132,7 +132,7 @@ namespace Enforce
             if (dr != DialogResult.Yes)
                 return;
 
-            foreach (BLL.EnfService.Enforcement.卷内目录Row r in EnforceInfo._enforcement.卷内目录)
+            foreach (BLL.EnfService.Enforcement.卷内目录Row r in EnforceInfo._enforcement.卷内目录.Select())
             {
                 // Rows with 文书ID 0 were added by hand (see btnInsert_Click) and have no document
                 // class to print.
@@ -423,7 +423,7 @@ namespace Enforce
         private void ReCalcOrderAndPage()
         {
             //计算页码范围
-            byte bStartPage = 1;
+            int bStartPage = 1;
             byte bSeq = 1;
 
             foreach (DataRowView drw in EnforceInfo._enforcement.卷内目录.DefaultView)
@@ -435,7 +435,7 @@ namespace Enforce
                 r.页码范围 = r.份数 > 1 ? string.Format("{0}—{1}", bStartPage, bStartPage + r.份数 - 1) : bStartPage.ToString();
 
                 bSeq = (byte)(bSeq + 1);
-                bStartPage = (byte)(bStartPage + r.份数);
+                bStartPage = bStartPage + r.份数;
 
             }
         }

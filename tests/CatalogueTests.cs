@@ -84,6 +84,40 @@ namespace Enforce.Tests
             host.Close();
         }
 
+        [Theory]
+        [InlineData("系统管理员", "btnAutoCalc_Click")]
+        [InlineData("周敏", "btnAutoCalc_Click")]
+        [InlineData("赵强", "btnRefresh_Click")]
+        public void RegenerateWithoutATemplateKeepsTheStoredList(string 用户, string button)
+        {
+            int id = CaseWithDocuments(用户);
+            FrmInstruments host = TestSupport.OpenDocument(id, 1099);
+            Save(host);
+            EnforceInfo._enforcement.案件.FindBy案件ID(id).案由ID = 2;
+            var seen = TestSupport.Dialogs(() => TestSupport.Call(TestSupport.Get<BaseUserControl>(host, "currentControl"), button, null, EventArgs.Empty), answer: DialogResult.Yes);
+            Assert.Equal("提示信息|请先到范文管理里面设置“卷内目录”的范文！", seen.Last());
+            Assert.Equal(5, EnforceInfo._BnsEnforcement.Load099ByID(id).Count);
+            Assert.Equal(5, Rows().Length);
+            host.Close();
+        }
+
+        [Theory]
+        [InlineData("系统管理员", "btnReCalc_Click")]
+        [InlineData("周敏", "btnReCalc_Click")]
+        [InlineData("赵强", "btnReCalc2_Click")]
+        [InlineData("陈疆", "btnReCalc_Click")]
+        public void PagesRunOnPast255(string 用户, string button)
+        {
+            int id = CaseWithDocuments(用户);
+            FrmInstruments host = TestSupport.OpenDocument(id, 1099);
+            BaseUserControl panel = TestSupport.Get<BaseUserControl>(host, "currentControl");
+            if (panel is UcXjq099) TestSupport.Dialogs(() => TestSupport.Call(panel, "btnRefresh_Click", null, EventArgs.Empty), answer: DialogResult.Yes);
+            foreach (Enforcement.卷内目录Row r in Rows()) r.份数 = 255;
+            TestSupport.Call(panel, button, null, EventArgs.Empty);
+            Assert.Equal("256—510", Rows()[1].页码范围);
+            host.Close();
+        }
+
         [Fact]
         public void ViewOpensTheListedDocumentAndLogsListTheCaseEdits()
         {
@@ -187,6 +221,8 @@ namespace Enforce.Tests
             grid.Rows[0].Selected = true;
             TestSupport.Call(panel, "btnDown_Click", null, EventArgs.Empty);
             Assert.Equal(new[] { "称重和卸载单" }, Rows().Select(r => r.材料名称));
+            TestSupport.Dialogs(() => TestSupport.Call(panel, "btnBatchPrint_Click", null, EventArgs.Empty), answer: DialogResult.Yes);
+            Assert.StartsWith("085_", Path.GetFileName(TestSupport.PrintOuts().Single()));
             host.Close();
         }
 
