@@ -207,9 +207,9 @@ namespace Enforce
 
             String sField9 = SysConfigInfo.GetTemplateText(dr.案件Row.案由ID, 5, "第一段");
             dr.扩展9 = EnforceInfo.ReplEnvVariable(sField9, dr.案件Row);
-            // If the substituted opening paragraph leaves the field null, the standard
+            // If the substituted opening paragraph comes back empty, the standard
             // self-introduction naming the enforcement unit is used.
-            if (dr.Is扩展9Null())
+            if (dr.扩展9 == "")
             {
                 dr.扩展9 = "我们是" + dr.执法单位 + "行政执法人员，这是我们的执法身份证件，请你看清。有几个问题要向你进行询问，请你如实回答。";
             }

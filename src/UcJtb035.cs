@@ -572,9 +572,10 @@ namespace Enforce
             lst.Add(string.Format("{0}^{1}^{2}", 8, "A", dr.送达文书名称文号1));
             lst.Add(string.Format("{0}^{1}^{2}", 8, "K", dr.送达地点1));
             // Organ 100043 prints an empty date pattern to be filled by hand. Organ 100051 prints
-            // only the date part of the stored text, through Convert.ToDateTime. All others print
-            // the stored text as it is. The same rule repeats for slots 2 to 7.
-            lst.Add(string.Format("{0}^{1}^{2}", 8, "O", SysConfigInfo.CurrentOrganID == 100043 ? "    年  月  日  时  分" : (SysConfigInfo.CurrentOrganID == 100051 ? Convert.ToDateTime(dr.送达日期1).ToString("yyyy年MM月dd日") : dr.送达日期1)));
+            // only the date part of the stored text, through Convert.ToDateTime, and nothing for
+            // an empty one. All others print the stored text as it is. The same rule repeats for
+            // slots 2 to 7.
+            lst.Add(string.Format("{0}^{1}^{2}", 8, "O", SysConfigInfo.CurrentOrganID == 100043 ? "    年  月  日  时  分" : (SysConfigInfo.CurrentOrganID == 100051 ? (dr.送达日期1 == "" ? "" : Convert.ToDateTime(dr.送达日期1).ToString("yyyy年MM月dd日")) : dr.送达日期1)));
             lst.Add(string.Format("{0}^{1}^{2}", 8, "R", dr.送达方式1));
             if (SysConfigInfo.CurrentEnforceOrgan.是否打印执法人员手写签名)
             {
@@ -624,7 +625,7 @@ namespace Enforce
             {
                 lst.Add(string.Format("{0}^{1}^{2}", 9, "A", dr.送达文书名称文号2));
                 lst.Add(string.Format("{0}^{1}^{2}", 9, "K", dr.送达地点2));
-                lst.Add(string.Format("{0}^{1}^{2}", 9, "O", SysConfigInfo.CurrentOrganID == 100043 ? "    年  月  日  时  分" : (SysConfigInfo.CurrentOrganID == 100051 ? Convert.ToDateTime(dr.送达日期2).ToString("yyyy年MM月dd日") : dr.送达日期2)));
+                lst.Add(string.Format("{0}^{1}^{2}", 9, "O", SysConfigInfo.CurrentOrganID == 100043 ? "    年  月  日  时  分" : (SysConfigInfo.CurrentOrganID == 100051 ? (dr.送达日期2 == "" ? "" : Convert.ToDateTime(dr.送达日期2).ToString("yyyy年MM月dd日")) : dr.送达日期2)));
                 lst.Add(string.Format("{0}^{1}^{2}", 9, "R", dr.送达方式2));
                 if (SysConfigInfo.CurrentEnforceOrgan.是否打印执法人员手写签名)
                 {
@@ -662,7 +663,7 @@ namespace Enforce
                 {
                     lst.Add(string.Format("{0}^{1}^{2}", 10, "A", dr.送达文书名称文号3));
                     lst.Add(string.Format("{0}^{1}^{2}", 10, "K", dr.送达地点3));
-                    lst.Add(string.Format("{0}^{1}^{2}", 10, "O", SysConfigInfo.CurrentOrganID == 100043 ? "    年  月  日  时  分" : (SysConfigInfo.CurrentOrganID == 100051 ? Convert.ToDateTime(dr.送达日期3).ToString("yyyy年MM月dd日") : dr.送达日期3)));
+                    lst.Add(string.Format("{0}^{1}^{2}", 10, "O", SysConfigInfo.CurrentOrganID == 100043 ? "    年  月  日  时  分" : (SysConfigInfo.CurrentOrganID == 100051 ? (dr.送达日期3 == "" ? "" : Convert.ToDateTime(dr.送达日期3).ToString("yyyy年MM月dd日")) : dr.送达日期3)));
                     lst.Add(string.Format("{0}^{1}^{2}", 10, "R", dr.送达方式3));
                     if (SysConfigInfo.CurrentEnforceOrgan.是否打印执法人员手写签名)
                     {
@@ -701,7 +702,7 @@ namespace Enforce
                     {
                         lst.Add(string.Format("{0}^{1}^{2}", 11, "A", dr.送达文书名称文号4));
                         lst.Add(string.Format("{0}^{1}^{2}", 11, "K", dr.送达地点4));
-                        lst.Add(string.Format("{0}^{1}^{2}", 11, "O", SysConfigInfo.CurrentOrganID == 100043 ? "    年  月  日  时  分" : (SysConfigInfo.CurrentOrganID == 100051 ? Convert.ToDateTime(dr.送达日期4).ToString("yyyy年MM月dd日") : dr.送达日期4)));
+                        lst.Add(string.Format("{0}^{1}^{2}", 11, "O", SysConfigInfo.CurrentOrganID == 100043 ? "    年  月  日  时  分" : (SysConfigInfo.CurrentOrganID == 100051 ? (dr.送达日期4 == "" ? "" : Convert.ToDateTime(dr.送达日期4).ToString("yyyy年MM月dd日")) : dr.送达日期4)));
                         lst.Add(string.Format("{0}^{1}^{2}", 11, "R", dr.送达方式4));
                         if (SysConfigInfo.CurrentEnforceOrgan.是否打印执法人员手写签名)
                         {
@@ -740,7 +741,7 @@ namespace Enforce
                         {
                             lst.Add(string.Format("{0}^{1}^{2}", 12, "A", dr.送达文书名称文号5));
                             lst.Add(string.Format("{0}^{1}^{2}", 12, "K", dr.送达地点5));
-                            lst.Add(string.Format("{0}^{1}^{2}", 12, "O", SysConfigInfo.CurrentOrganID == 100043 ? "    年  月  日  时  分" : (SysConfigInfo.CurrentOrganID == 100051 ? Convert.ToDateTime(dr.送达日期5).ToString("yyyy年MM月dd日") : dr.送达日期5)));
+                            lst.Add(string.Format("{0}^{1}^{2}", 12, "O", SysConfigInfo.CurrentOrganID == 100043 ? "    年  月  日  时  分" : (SysConfigInfo.CurrentOrganID == 100051 ? (dr.送达日期5 == "" ? "" : Convert.ToDateTime(dr.送达日期5).ToString("yyyy年MM月dd日")) : dr.送达日期5)));
                             lst.Add(string.Format("{0}^{1}^{2}", 12, "R", dr.送达方式5));
                             if (SysConfigInfo.CurrentEnforceOrgan.是否打印执法人员手写签名)
                             {
@@ -778,7 +779,7 @@ namespace Enforce
                             {
                                 lst.Add(string.Format("{0}^{1}^{2}", 13, "A", dr.送达文书名称文号6));
                                 lst.Add(string.Format("{0}^{1}^{2}", 13, "K", dr.送达地点6));
-                                lst.Add(string.Format("{0}^{1}^{2}", 13, "O", SysConfigInfo.CurrentOrganID == 100043 ? "    年  月  日  时  分" : (SysConfigInfo.CurrentOrganID == 100051 ? Convert.ToDateTime(dr.送达日期6).ToString("yyyy年MM月dd日") : dr.送达日期6)));
+                                lst.Add(string.Format("{0}^{1}^{2}", 13, "O", SysConfigInfo.CurrentOrganID == 100043 ? "    年  月  日  时  分" : (SysConfigInfo.CurrentOrganID == 100051 ? (dr.送达日期6 == "" ? "" : Convert.ToDateTime(dr.送达日期6).ToString("yyyy年MM月dd日")) : dr.送达日期6)));
                                 lst.Add(string.Format("{0}^{1}^{2}", 13, "R", dr.送达方式6));
                                 if (SysConfigInfo.CurrentEnforceOrgan.是否打印执法人员手写签名)
                                 {
@@ -816,7 +817,7 @@ namespace Enforce
                                 {
                                     lst.Add(string.Format("{0}^{1}^{2}", 14, "A", dr.送达文书名称文号7));
                                     lst.Add(string.Format("{0}^{1}^{2}", 14, "K", dr.送达地点7));
-                                    lst.Add(string.Format("{0}^{1}^{2}", 14, "O", SysConfigInfo.CurrentOrganID == 100043 ? "    年  月  日  时  分" : (SysConfigInfo.CurrentOrganID == 100051 ? Convert.ToDateTime(dr.送达日期7).ToString("yyyy年MM月dd日") : dr.送达日期7)));
+                                    lst.Add(string.Format("{0}^{1}^{2}", 14, "O", SysConfigInfo.CurrentOrganID == 100043 ? "    年  月  日  时  分" : (SysConfigInfo.CurrentOrganID == 100051 ? (dr.送达日期7 == "" ? "" : Convert.ToDateTime(dr.送达日期7).ToString("yyyy年MM月dd日")) : dr.送达日期7)));
                                     lst.Add(string.Format("{0}^{1}^{2}", 14, "R", dr.送达方式7));
                                     if (SysConfigInfo.CurrentEnforceOrgan.是否打印执法人员手写签名)
                                     {
@@ -840,12 +841,12 @@ namespace Enforce
                                         else
                                             lst.Add(string.Format("{0}^{1}^{2}", 14, "U", ""));
                                     }
-                                }
-                                if (SysConfigInfo.CurrentEnforceOrgan.是否打印当事人手写签名)
-                                {
-                                    if (getPartySignatureResult == "OK")
+                                    if (SysConfigInfo.CurrentEnforceOrgan.是否打印当事人手写签名)
                                     {
-                                        lst.Add(string.Format("{0}^{1}^{2}", 14, "I", "picImage," + Application.StartupPath + "\\" + 签名人的身份.运政符.ToString() + "4Print.png,60,30"));
+                                        if (getPartySignatureResult == "OK")
+                                        {
+                                            lst.Add(string.Format("{0}^{1}^{2}", 14, "I", "picImage," + Application.StartupPath + "\\" + 签名人的身份.运政符.ToString() + "4Print.png,60,30"));
+                                        }
                                     }
                                 }
 

@@ -66,9 +66,10 @@ namespace Enforce
         {
             if (cbb文件名.SelectedIndex < 0)
                 return;
-            if (cbb文件名.SelectedIndex == 1)
+            if (cbb文件名.SelectedIndex == 0)
                 pictureBox1.ImageLocation = "";
-            pictureBox1.ImageLocation = SysConfigInfo.GetCheckOpinionPictureUrl(OrganID, cbb文件名.SelectedValue.ToString());
+            else
+                pictureBox1.ImageLocation = SysConfigInfo.GetCheckOpinionPictureUrl(OrganID, cbb文件名.SelectedValue.ToString());
         }
     }
 }

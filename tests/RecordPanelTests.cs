@@ -214,6 +214,11 @@ namespace Enforce.Tests
             Assert.Contains("9^A^《行政处罚决定书》罚〔2024〕1号", cells);
             Assert.Contains("10^A^LongLine,14,X", cells);
             Assert.DoesNotContain(cells, c => c != null && c.StartsWith("11^A^"));
+            // Organ 100051 prints the date part of a slot's date, and nothing for an empty one.
+            SysConfigInfo.CurrentEnforceOrgan.执法机构ID = 100051;
+            SysConfigInfo._currentUser[0].执法机构ID = 100051;
+            dr.送达日期1 = "";
+            Assert.Contains("8^O^", UcJtb035.BuildPrintData(dr));
             host.Close();
         }
 
