@@ -326,23 +326,23 @@ namespace Enforce
             topmenu.DropDownItems.Clear();
             foreach (DataRowView dv1 in SysConfigInfo._sysdb.菜单功能.DefaultView)
             {
-                BLL.WebService.SysConfig.菜单功能Row rcd1 = (BLL.WebService.SysConfig.菜单功能Row)dv1.Row;
-                BLL.WebService.SysConfig.功能Row rcd2 = SysConfigInfo._sysdb.功能.FindBy功能ID(rcd1.功能ID);
-                if (rcd2 == null)
+                BLL.WebService.SysConfig.菜单功能Row menuFunc = (BLL.WebService.SysConfig.菜单功能Row)dv1.Row;
+                BLL.WebService.SysConfig.功能Row func = SysConfigInfo._sysdb.功能.FindBy功能ID(menuFunc.功能ID);
+                if (func == null)
                 {
                     // Menu entries whose function row is missing are skipped without a message.
                     continue;
                 }
 
                 ToolStripMenuItem button = new ToolStripMenuItem();
-                button.Text = rcd2.显示文本;
+                button.Text = func.显示文本;
                 // The item Name holds the 功能ID. item_Click converts it back to an int.
-                button.Name = rcd2.功能ID.ToString();
+                button.Name = func.功能ID.ToString();
                 button.Click += item_Click;
-                BLL.WebService.SysConfig.功能权限Row rcd3 = SysConfigInfo._currentUserFunctions.FindBy人员ID功能ID(SysConfigInfo.CurrentUserID, rcd1.功能ID);
+                BLL.WebService.SysConfig.功能权限Row right = SysConfigInfo._currentUserFunctions.FindBy人员ID功能ID(SysConfigInfo.CurrentUserID, menuFunc.功能ID);
                 // An item is added only if the user holds that function right, or the user's
                 // category contains 管理员.
-                if (rcd3 != null || SysConfigInfo._currentUser[0].类别.Contains("管理员"))
+                if (right != null || SysConfigInfo._currentUser[0].类别.Contains("管理员"))
                 {
                     topmenu.DropDownItems.Add(button);
                 }
@@ -352,45 +352,45 @@ namespace Enforce
         private void item_Click(object sender, EventArgs e)
         {
             int iFunction = Convert.ToInt32(((ToolStripMenuItem)sender).Name);
-            string s执法机关 = ((ToolStripMenuItem)sender).Text;
+            string funcText = ((ToolStripMenuItem)sender).Text;
             try
             {
                 // The template in the configured document format is tried first, with the Word
                 // template as a fallback. If neither exists, the exception below reports the
                 // feature as not yet built.
-                BLL.WebService.SysConfig.文书模板Row rcdForm = SysConfigInfo._sysdb.文书模板.FindBy功能ID文书格式(iFunction,
+                BLL.WebService.SysConfig.文书模板Row template = SysConfigInfo._sysdb.文书模板.FindBy功能ID文书格式(iFunction,
                     SysConfigInfo._fileformat.ToString());
-                if (rcdForm == null)
+                if (template == null)
                 {
-                    rcdForm = SysConfigInfo._sysdb.文书模板.FindBy功能ID文书格式(iFunction,
+                    template = SysConfigInfo._sysdb.文书模板.FindBy功能ID文书格式(iFunction,
                         执法文书系统文书格式.默认文书格式_Word无专用插件Odt有专用插件.ToString());
                 }
 
-                if (rcdForm == null)
+                if (template == null)
                 {
-                    throw new Exception("该功能【" + s执法机关 + "】尚未开发！");
+                    throw new Exception("该功能【" + funcText + "】尚未开发！");
                 }
 
-                System.Type t;
-                System.Reflection.Assembly aa;
-                if (rcdForm.文书类名.StartsWith("SysConfigApp"))
+                System.Type type;
+                System.Reflection.Assembly assembly;
+                if (template.文书类名.StartsWith("SysConfigApp"))
                 {
                     //该程序集已经在引用项目中做了相应的程序集引用，但是该dll库是存放在解决方案的bin目录，那么该dll库可以通过以下方式读取
-                    aa = System.Reflection.Assembly.LoadFrom("SysConfigApp.dll");
-                    t = aa.GetType(rcdForm.文书类名);
-                    aa = System.Reflection.Assembly.GetAssembly(t);
+                    assembly = System.Reflection.Assembly.LoadFrom("SysConfigApp.dll");
+                    type = assembly.GetType(template.文书类名);
+                    assembly = System.Reflection.Assembly.GetAssembly(type);
                 }
                 else
                 {
                     // Type.GetType resolves a bare class name only within the calling assembly or
                     // mscorlib; other types need an assembly-qualified name. A null type or a
                     // failed cast ends up in the catch block below.
-                    t = System.Type.GetType(rcdForm.文书类名);
-                    aa = System.Reflection.Assembly.GetAssembly(t);
+                    type = System.Type.GetType(template.文书类名);
+                    assembly = System.Reflection.Assembly.GetAssembly(type);
                 }
 
                 //将程序集中的窗体对象实例化
-                Form form = (Form)aa.CreateInstance(rcdForm.文书类名);
+                Form form = (Form)assembly.CreateInstance(template.文书类名);
                 form.ShowDialog();
             }
             catch (Exception ex)
@@ -403,9 +403,9 @@ namespace Enforce
         private void InitTreeViewMenu(int iMenuID)
         {
             // Menu names in these $-joined lists are matched with Contains, which is a substring
-            // test. Entries in strMenu are shown to every user regardless of rights.
-            string strMenu = "$btn帮助$btn关于$btn下载升级$btn案件流程";
-            string strMenu1 = "$Button显示可见案件$Button显示隐藏案件$Button设为可见$Button设为隐藏";
+            // test. Entries in shownToAll are shown to every user regardless of rights.
+            string shownToAll = "$btn帮助$btn关于$btn下载升级$btn案件流程";
+            string shownToAdmin = "$Button显示可见案件$Button显示隐藏案件$Button设为可见$Button设为隐藏";
 
             SysConfigInfo._sysdb.系统菜单.DefaultView.Sort = "排序号 asc";
             // A negative ID shows every system menu; otherwise only one menu and its functions are
@@ -423,39 +423,39 @@ namespace Enforce
             tvMenu.Nodes.Clear();
             foreach (DataRowView dv1 in SysConfigInfo._sysdb.系统菜单.DefaultView)
             {
-                BLL.WebService.SysConfig.系统菜单Row rcd1 = (BLL.WebService.SysConfig.系统菜单Row)dv1.Row;
-                BLL.WebService.SysConfig.菜单Row rcd2 = SysConfigInfo._sysdb.菜单.FindBy菜单ID(rcd1.菜单ID);
-                if (rcd2 != null)
+                BLL.WebService.SysConfig.系统菜单Row sysMenu = (BLL.WebService.SysConfig.系统菜单Row)dv1.Row;
+                BLL.WebService.SysConfig.菜单Row menu = SysConfigInfo._sysdb.菜单.FindBy菜单ID(sysMenu.菜单ID);
+                if (menu != null)
                 {
-                    TreeNode button = new TreeNode();
-                    button.Text = rcd2.显示文本;
-                    button.Name = rcd2.菜单ID.ToString();
+                    TreeNode menuNode = new TreeNode();
+                    menuNode.Text = menu.显示文本;
+                    menuNode.Name = menu.菜单ID.ToString();
                     // Add returns the index of the new parent node, and child nodes are attached
                     // to it.
-                    int s = tvMenu.Nodes.Add(button);
+                    int nodeIndex = tvMenu.Nodes.Add(menuNode);
                     //使用菜单的主键查找功能列表
-                    SysConfigInfo._sysdb.菜单功能.DefaultView.RowFilter = "菜单ID = " + rcd2.菜单ID;
+                    SysConfigInfo._sysdb.菜单功能.DefaultView.RowFilter = "菜单ID = " + menu.菜单ID;
 
                     foreach (DataRowView dv in SysConfigInfo._sysdb.菜单功能.DefaultView)
                     {
-                        BLL.WebService.SysConfig.菜单功能Row rcd = (BLL.WebService.SysConfig.菜单功能Row)dv.Row;
-                        BLL.WebService.SysConfig.功能Row rcd3 = SysConfigInfo._sysdb.功能.FindBy功能ID(rcd.功能ID);
-                        if (rcd3 != null)
+                        BLL.WebService.SysConfig.菜单功能Row menuFunc = (BLL.WebService.SysConfig.菜单功能Row)dv.Row;
+                        BLL.WebService.SysConfig.功能Row func = SysConfigInfo._sysdb.功能.FindBy功能ID(menuFunc.功能ID);
+                        if (func != null)
                         {
-                            TreeNode Carpoints = new TreeNode();
-                            Carpoints.Text = rcd3.显示文本;
-                            Carpoints.Name = rcd3.功能ID.ToString();
-                            if (SysConfigInfo._currentUser[0].类别.Contains("管理员") && strMenu1.Contains(rcd3.菜单名))
+                            TreeNode funcNode = new TreeNode();
+                            funcNode.Text = func.显示文本;
+                            funcNode.Name = func.功能ID.ToString();
+                            if (SysConfigInfo._currentUser[0].类别.Contains("管理员") && shownToAdmin.Contains(func.菜单名))
                             {
-                                tvMenu.Nodes[s].Nodes.Add(Carpoints);
+                                tvMenu.Nodes[nodeIndex].Nodes.Add(funcNode);
                             }
                             else
                             {
-                                BLL.WebService.SysConfig.功能权限Row rcd4 =
-                                    SysConfigInfo._currentUserFunctions.FindBy人员ID功能ID(SysConfigInfo.CurrentUserID, rcd.功能ID);
-                                if ((rcd4 != null || SysConfigInfo._currentUser[0].类别.Contains("管理员")) || strMenu.Contains(rcd3.菜单名))
+                                BLL.WebService.SysConfig.功能权限Row right =
+                                    SysConfigInfo._currentUserFunctions.FindBy人员ID功能ID(SysConfigInfo.CurrentUserID, menuFunc.功能ID);
+                                if ((right != null || SysConfigInfo._currentUser[0].类别.Contains("管理员")) || shownToAll.Contains(func.菜单名))
                                 {
-                                    tvMenu.Nodes[s].Nodes.Add(Carpoints);
+                                    tvMenu.Nodes[nodeIndex].Nodes.Add(funcNode);
                                 }
                             }
                         }
@@ -503,7 +503,7 @@ namespace Enforce
             if (e.Node.Level == 0) return; //此为父节点
 
             int iFunction = Convert.ToInt32(e.Node.Name);
-            string s执法机关 = e.Node.Text;
+            string funcText = e.Node.Text;
             try
             {
                 switch (e.Node.Name)
@@ -540,7 +540,7 @@ namespace Enforce
 
                         FrmInstruments frm = new FrmInstruments();
                         frm.EnforcementID = cid;
-                        frm.Text = s执法机关;
+                        frm.Text = funcText;
                         frm.FunctionID = iFunction;
                         frm.ShowDialog();
                         dgvEnf_DataBindingComplete(dgvEnf, null);
