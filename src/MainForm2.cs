@@ -126,12 +126,12 @@ namespace Enforce
                 return;
             }
 
-            FrmEnforceInfo cls = new FrmEnforceInfo();
+            FrmEnforceInfo frm = new FrmEnforceInfo();
             // A new case takes its ID from the counter for the 案件 table before the dialog opens.
             // Editing instead passes the ID of the selected existing case.
-            cls.ID = SysConfigInfo._BnsSysConfig.GetCounter(EnforceInfo._enforcement.案件.TableName);
-            cls.Text = "立案";
-            if (cls.ShowDialog() == DialogResult.OK)
+            frm.ID = SysConfigInfo._BnsSysConfig.GetCounter(EnforceInfo._enforcement.案件.TableName);
+            frm.Text = "立案";
+            if (frm.ShowDialog() == DialogResult.OK)
             {
                 // Mono's grid rebuilds its rows after a change without raising DataBindingComplete.
                 dgvEnf_DataBindingComplete(dgvEnf, null);
@@ -270,12 +270,12 @@ namespace Enforce
                 dt.Add查询条件Row("案件状态 <> @案件状态", "@案件状态", "已结案");
             }
 
-            BLL.WebService.SysConfig.人员权限Row rr = SysConfigInfo._currentUserRight[0];
+            BLL.WebService.SysConfig.人员权限Row userRight = SysConfigInfo._currentUserRight[0];
             // The scope depends on the user's view right. 全部 and 单位 follow the agency chosen in
             // the combo box. 部门 ignores the combo box and uses the user's own agency and
             // department. 个人 limits results to cases the user created. Any other value adds no
             // scope condition.
-            switch (rr.文书查看权限)
+            switch (userRight.文书查看权限)
             {
                 case "全部":
                 case "单位":
@@ -480,10 +480,10 @@ namespace Enforce
                 return;
             }
 
-            FrmEnforceInfo cls = new FrmEnforceInfo();
-            cls.ID = cid;
-            cls.Text = "编辑案件信息";
-            cls.ShowDialog();
+            FrmEnforceInfo frm = new FrmEnforceInfo();
+            frm.ID = cid;
+            frm.Text = "编辑案件信息";
+            frm.ShowDialog();
             dgvEnf_DataBindingComplete(dgvEnf, null);
         }
 
@@ -570,13 +570,13 @@ namespace Enforce
             }
 
             if (saveFileDialog1.ShowDialog() != DialogResult.OK) return;
-            string s = saveFileDialog1.FileName;
+            string fileName = saveFileDialog1.FileName;
 
             try
             {
                 // The template overwrites the chosen file, and ExportToExcel then fills that copy
                 // from the grid. It returns "OK" on success and error text otherwise.
-                File.Copy(Application.StartupPath + "\\模板\\000_案件列表.xls", s, true);
+                File.Copy(Application.StartupPath + "\\模板\\000_案件列表.xls", fileName, true);
             }
             catch (Exception ex)
             {
@@ -584,11 +584,11 @@ namespace Enforce
                 return;
             }
 
-            string ss = EnforceInfo.ExportToExcel(dgvEnf, s);
-            if (ss == "OK")
+            string msg = EnforceInfo.ExportToExcel(dgvEnf, fileName);
+            if (msg == "OK")
                 MessageBox.Show("成功导出案件信息列表！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
             else
-                MessageBox.Show(ss, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(msg, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
 
         private void Button简单退出_Click(object sender, EventArgs e)
