@@ -118,8 +118,7 @@ namespace Enforce
 
         private void Button立案_Click(object sender, EventArgs e)
         {
-            bool s = SysConfigInfo.CanCreate();
-            if (!s)
+            if (!SysConfigInfo.CanCreate())
             {
                 MessageBox.Show("你没有文书创建权限！", "出错提示",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -164,8 +163,7 @@ namespace Enforce
             int cid = GetSelectedCaseID();
             if (cid < 0) return;
 
-            bool rs1 = SysConfigInfo.CanEdit(cid);
-            if (!rs1)
+            if (!SysConfigInfo.CanEdit(cid))
             {
                 MessageBox.Show("您没有编辑本案件文书的权限，不能删除案件记录！", "出错提示",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -472,8 +470,7 @@ namespace Enforce
             int cid = GetSelectedCaseID();
             if (cid < 0) return;
 
-            bool rs1 = SysConfigInfo.CanEdit(cid);
-            if (!rs1)
+            if (!SysConfigInfo.CanEdit(cid))
             {
                 MessageBox.Show("您没有编辑本案件文书的权限！", "出错提示",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -655,9 +652,8 @@ namespace Enforce
                     dgvEnf.Rows[k].Cells["首次分期减免人"].Value = "";
                 }
 
-                string remark = "";
                 // 票据编号 is always set to an empty string.
-                dgvEnf.Rows[k].Cells["票据编号"].Value = remark;
+                dgvEnf.Rows[k].Cells["票据编号"].Value = "";
             }
         }
 
