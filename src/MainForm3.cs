@@ -146,10 +146,10 @@ namespace Enforce
                 // template.
                 funcBtn.Name = func.功能ID.ToString();
                 funcBtn.Click += item_Click;
-                功能权限Row thisFun = SysConfigInfo._currentUserFunctions.FindBy人员ID功能ID(SysConfigInfo.CurrentUserID, menuFunc.功能ID);
+                功能权限Row right = SysConfigInfo._currentUserFunctions.FindBy人员ID功能ID(SysConfigInfo.CurrentUserID, menuFunc.功能ID);
                 // Admin users see every function. Others see only functions granted in their
                 // function rights.
-                if (thisFun != null || SysConfigInfo._currentUser[0].类别.Contains("管理员"))
+                if (right != null || SysConfigInfo._currentUser[0].类别.Contains("管理员"))
                 {
                     tStripMenuItem.DropDownItems.Add(funcBtn);
                 }
@@ -223,21 +223,21 @@ namespace Enforce
             foreach (DataRowView dr in SysConfigInfo._sysdb.系统菜单.DefaultView)
             {
                 系统菜单Row menuRow = (系统菜单Row)dr.Row;
-                菜单Row meun = SysConfigInfo._sysdb.菜单.FindBy菜单ID(menuRow.菜单ID);
-                if (meun == null) continue;
+                菜单Row menu = SysConfigInfo._sysdb.菜单.FindBy菜单ID(menuRow.菜单ID);
+                if (menu == null) continue;
 
                 TreeNode treeNode = new TreeNode();
-                treeNode.Text = meun.显示文本;
-                treeNode.Name = meun.菜单ID.ToString();
+                treeNode.Text = menu.显示文本;
+                treeNode.Name = menu.菜单ID.ToString();
                 int nodeIndex = tvMenu.Nodes.Add(treeNode);
 
                 // The filter is reset for each top-level menu before its functions are enumerated,
                 // so each node gets only its own functions.
-                SysConfigInfo._sysdb.菜单功能.DefaultView.RowFilter = "菜单ID = " + meun.菜单ID;
+                SysConfigInfo._sysdb.菜单功能.DefaultView.RowFilter = "菜单ID = " + menu.菜单ID;
                 foreach (DataRowView dr2 in SysConfigInfo._sysdb.菜单功能.DefaultView)
                 {
-                    菜单功能Row menuFirst = (菜单功能Row)dr2.Row;
-                    功能Row func = SysConfigInfo._sysdb.功能.FindBy功能ID(menuFirst.功能ID);
+                    菜单功能Row menuFunc = (菜单功能Row)dr2.Row;
+                    功能Row func = SysConfigInfo._sysdb.功能.FindBy功能ID(menuFunc.功能ID);
                     if (func == null) continue;
 
                     TreeNode funcNode = new TreeNode();
@@ -252,8 +252,8 @@ namespace Enforce
                     }
                     else
                     {
-                        功能权限Row row2 = SysConfigInfo._currentUserFunctions.FindBy人员ID功能ID(SysConfigInfo.CurrentUserID, menuFirst.功能ID);
-                        if (row2 != null || SysConfigInfo._currentUser[0].类别.Contains("管理员") || notHiddenTreeNode.Contains(func.菜单名))
+                        功能权限Row right = SysConfigInfo._currentUserFunctions.FindBy人员ID功能ID(SysConfigInfo.CurrentUserID, menuFunc.功能ID);
+                        if (right != null || SysConfigInfo._currentUser[0].类别.Contains("管理员") || notHiddenTreeNode.Contains(func.菜单名))
                         {
                             tvMenu.Nodes[nodeIndex].Nodes.Add(funcNode);
                         }
@@ -422,11 +422,11 @@ namespace Enforce
                 return;
             }
 
-            string str2 = EnforceInfo.ExportToExcel(dgvEnf, ExcelPath);
-            if (str2 == "OK")
+            string msg = EnforceInfo.ExportToExcel(dgvEnf, ExcelPath);
+            if (msg == "OK")
                 MessageBox.Show("成功导出案件信息列表！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
             else
-                MessageBox.Show(str2, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(msg, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
 
         private void dgvEnf_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
