@@ -364,8 +364,7 @@ namespace Enforce
                     dgvEnf.Rows[i].Cells["首次分期减免金额"].Value = 0;
                     dgvEnf.Rows[i].Cells["首次分期减免人"].Value = "";
                 }
-                string strInvoens = "";
-                dgvEnf.Rows[i].Cells["票据编号"].Value = strInvoens;
+                dgvEnf.Rows[i].Cells["票据编号"].Value = "";
             }
         }
 
