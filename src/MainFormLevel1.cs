@@ -59,11 +59,11 @@ namespace Enforce
             System.Resources.ResourceManager rmImages = new System.Resources.ResourceManager(
        "Enforce.Properties.Resources",
        System.Reflection.Assembly.GetExecutingAssembly());
-            ((DataTable)BLL.SysConfigInfo._sysdb.系统菜单).DefaultView.Sort = "排序号 ASC";
+            BLL.SysConfigInfo._sysdb.系统菜单.DefaultView.Sort = "排序号 ASC";
             // Index 0 holds the designer's right-aligned exit drop-down, so generated buttons are
             // inserted after it.
             int ToolStripIndex = 1;
-            foreach (DataRowView dr系统菜单 in ((DataTable)BLL.SysConfigInfo._sysdb.系统菜单).DefaultView)
+            foreach (DataRowView dr系统菜单 in BLL.SysConfigInfo._sysdb.系统菜单.DefaultView)
             {
                 #region 动态菜单
                 // Returns null when the 菜单ID has no 菜单 row, and the next lines then throw.

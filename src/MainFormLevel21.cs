@@ -75,7 +75,7 @@ namespace Enforce
                     // A function is listed only if the user has a permission row for it, or the
                     // user's 类别 contains "管理员". Administrators see every function.
                     功能权限Row currentUserFunctionsRow = SysConfigInfo._currentUserFunctions.FindBy人员ID功能ID(SysConfigInfo.CurrentUserID, Convert.ToInt32(drv3["功能ID"]));
-                    Boolean isAdmin = SysConfigInfo.CurrentUser.类别.Contains("管理员") ? true : false;
+                    Boolean isAdmin = SysConfigInfo.CurrentUser.类别.Contains("管理员");
                     if (currentUserFunctionsRow == null && isAdmin == false)
                     {
                         continue;
