@@ -57,36 +57,36 @@ namespace Enforce
             // No Sort is set here, so the shared view keeps whatever order was last set on it
             // elsewhere.
             SysConfigInfo._sysdb.菜单.DefaultView.RowFilter = "上级菜单ID = " + MenuLevel1ID.ToString();
-            foreach (DataRowView drv2 in SysConfigInfo._sysdb.菜单.DefaultView)
+            foreach (DataRowView drv菜单 in SysConfigInfo._sysdb.菜单.DefaultView)
             {
-                菜单Row row2 = (菜单Row)drv2.Row;
+                菜单Row row菜单 = (菜单Row)drv菜单.Row;
                 // Every child menu adds a group, even one with no permitted functions.
-                ListViewGroup viewGroup = new ListViewGroup(row2.菜单ID.ToString(), row2.显示文本);
+                ListViewGroup viewGroup = new ListViewGroup(row菜单.菜单ID.ToString(), row菜单.显示文本);
                 viewGroup.HeaderAlignment = HorizontalAlignment.Center;
                 lvMenu.Groups.Add(viewGroup);
 
                 //查找功能菜单，三级菜单其他项
-                SysConfigInfo._sysdb.菜单功能.DefaultView.RowFilter = "菜单ID = " + row2.菜单ID.ToString();
+                SysConfigInfo._sysdb.菜单功能.DefaultView.RowFilter = "菜单ID = " + row菜单.菜单ID.ToString();
                 // The inner table's shared view is re-filtered for each child menu. The outer loop
                 // reads a different table's view, so it is unaffected.
                 SysConfigInfo._sysdb.菜单功能.DefaultView.Sort = "排序号 asc";
-                foreach (DataRowView drv3 in SysConfigInfo._sysdb.菜单功能.DefaultView)
+                foreach (DataRowView drv菜单功能 in SysConfigInfo._sysdb.菜单功能.DefaultView)
                 {
                     // A function is listed only if the user has a permission row for it, or the
                     // user's 类别 contains "管理员". Administrators see every function.
-                    功能权限Row currentUserFunctionsRow = SysConfigInfo._currentUserFunctions.FindBy人员ID功能ID(SysConfigInfo.CurrentUserID, Convert.ToInt32(drv3["功能ID"]));
+                    功能权限Row currentUserFunctionsRow = SysConfigInfo._currentUserFunctions.FindBy人员ID功能ID(SysConfigInfo.CurrentUserID, Convert.ToInt32(drv菜单功能["功能ID"]));
                     Boolean isAdmin = SysConfigInfo.CurrentUser.类别.Contains("管理员");
                     if (currentUserFunctionsRow == null && isAdmin == false)
                     {
                         continue;
                     }
 
-                    功能Row row3 = SysConfigInfo._sysdb.功能.FindBy功能ID(Convert.ToInt32(drv3["功能ID"]));
-                    lvMenu.LargeImageList.Images.Add(row3.图标名称, (Image)rrm.GetObject(row3.图标名称));
-                    ListViewItem item3 = new ListViewItem(row3.显示文本, row3.图标名称, viewGroup);
+                    功能Row row功能 = SysConfigInfo._sysdb.功能.FindBy功能ID(Convert.ToInt32(drv菜单功能["功能ID"]));
+                    lvMenu.LargeImageList.Images.Add(row功能.图标名称, (Image)rrm.GetObject(row功能.图标名称));
+                    ListViewItem item = new ListViewItem(row功能.显示文本, row功能.图标名称, viewGroup);
                     // Holds the function ID, which the click handler parses back.
-                    item3.Name = row3.功能ID.ToString();
-                    lvMenu.Items.Add(item3);
+                    item.Name = row功能.功能ID.ToString();
+                    lvMenu.Items.Add(item);
                 }
             }
         }

@@ -63,15 +63,15 @@ namespace Enforce
             // any other code that reads that view. They must be set again before each enumeration.
             SysConfigInfo._sysdb.菜单.DefaultView.Sort = "菜单ID asc";
 
-            foreach (DataRowView drv2 in SysConfigInfo._sysdb.菜单.DefaultView)
+            foreach (DataRowView drv in SysConfigInfo._sysdb.菜单.DefaultView)
             {
-                菜单Row row2 = (菜单Row)drv2.Row;
+                菜单Row row = (菜单Row)drv.Row;
                 // The icon name is both the image key and the item's image key, so the item finds
                 // its picture by name.
-                lvMenu.LargeImageList.Images.Add(row2.图标名称, (Image)rrm.GetObject(row2.图标名称));
-                ListViewItem item = new ListViewItem(row2.显示文本, row2.图标名称, viewGroup);
+                lvMenu.LargeImageList.Images.Add(row.图标名称, (Image)rrm.GetObject(row.图标名称));
+                ListViewItem item = new ListViewItem(row.显示文本, row.图标名称, viewGroup);
                 // The click handler parses the menu ID back out of Name with Convert.ToInt32.
-                item.Name = row2.菜单ID.ToString();
+                item.Name = row.菜单ID.ToString();
                 lvMenu.Items.Add(item);
             }
         }

@@ -37,10 +37,10 @@ namespace Enforce
             // or the cast throws.
             if (FunctionName.StartsWith("SysConfigApp"))
             {
-                Assembly assmbly = Assembly.LoadFrom(Application.StartupPath + @"\SysConfigApp.dll");
-                Type type = assmbly.GetType(FunctionName);
-                assmbly = Assembly.GetAssembly(type);
-                SysConfigApp.BaseUserControl userControl = (SysConfigApp.BaseUserControl)assmbly.CreateInstance(FunctionName);
+                Assembly assembly = Assembly.LoadFrom(Application.StartupPath + @"\SysConfigApp.dll");
+                Type type = assembly.GetType(FunctionName);
+                assembly = Assembly.GetAssembly(type);
+                SysConfigApp.BaseUserControl userControl = (SysConfigApp.BaseUserControl)assembly.CreateInstance(FunctionName);
 
                 panel1.Controls.Clear();
                 userControl.Left = 4;
@@ -60,10 +60,10 @@ namespace Enforce
             // Same steps as above, for LuZhengAdmin.dll and LuZhengAdmin.BaseUserControl.
             if (FunctionName.StartsWith("LuZhengAdmin"))
             {
-                Assembly assmbly = Assembly.LoadFrom(Application.StartupPath + @"\LuZhengAdmin.dll");
-                Type type = assmbly.GetType(FunctionName);
-                assmbly = Assembly.GetAssembly(type);
-                LuZhengAdmin.BaseUserControl userControl = (LuZhengAdmin.BaseUserControl)assmbly.CreateInstance(FunctionName);
+                Assembly assembly = Assembly.LoadFrom(Application.StartupPath + @"\LuZhengAdmin.dll");
+                Type type = assembly.GetType(FunctionName);
+                assembly = Assembly.GetAssembly(type);
+                LuZhengAdmin.BaseUserControl userControl = (LuZhengAdmin.BaseUserControl)assembly.CreateInstance(FunctionName);
 
                 panel1.Controls.Clear();
                 userControl.Left = 4;
