@@ -713,7 +713,7 @@ namespace Enforce
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "交通运输行政执法系统";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.MainForm2_Load);
+            this.Load += new System.EventHandler(this.MainForm3_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgvEnf)).EndInit();
             this.statusStrip1.ResumeLayout(false);
             this.statusStrip1.PerformLayout();

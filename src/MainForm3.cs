@@ -32,7 +32,7 @@ namespace Enforce
             return Convert.ToInt32(dgvEnf.SelectedRows[0].Cells["案件ID"].Value);
         }
 
-        private void MainForm2_Load(object sender, EventArgs e)
+        private void MainForm3_Load(object sender, EventArgs e)
         {
             Text = $@"{ProductName}—{"示例软件有限公司版权所有(C) 销售负责人：李经理 QQ：000000000 电话：00000000000"}";
             lbl执法机构.Text = SysConfigInfo.CurrentOrgan.机构名称;

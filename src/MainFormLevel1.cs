@@ -22,7 +22,7 @@ namespace Enforce
 
         DataTable dt功能权限 = new DataTable();
 
-        private void MainForm2_Load(object sender, EventArgs e)
+        private void MainFormLevel1_Load(object sender, EventArgs e)
         {
             this.Text = string.Format("{0}—{1}",
                 this.ProductName,

@@ -208,7 +208,7 @@ namespace Enforce
             this.Name = "MainFormLevel1";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "交通运输行政执法系统";
-            this.Load += new System.EventHandler(this.MainForm2_Load);
+            this.Load += new System.EventHandler(this.MainFormLevel1_Load);
             this.Resize += new System.EventHandler(this.MainFormLevel1_Resize);
             this.statusStrip1.ResumeLayout(false);
             this.statusStrip1.PerformLayout();

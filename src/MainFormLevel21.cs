@@ -38,7 +38,7 @@ namespace Enforce
             InitializeComponent();
         }
 
-        private void MainForm2_Load(object sender, EventArgs e)
+        private void MainFormLevel21_Load(object sender, EventArgs e)
         {
             this.Text = MenuLevel1Text;
             InitMenuLevel23();
@@ -215,7 +215,7 @@ namespace Enforce
             this.StartPosition = FormStartPosition.Manual;
             this.Text = "交通运输行政执法系统";
             this.TopMost = true;
-            this.Load += new EventHandler(this.MainForm2_Load);
+            this.Load += new EventHandler(this.MainFormLevel21_Load);
             ((ISupportInitialize)(this.pic_Banner)).EndInit();
             this.ResumeLayout(false);
         }

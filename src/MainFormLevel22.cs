@@ -35,7 +35,7 @@ namespace Enforce
             InitializeComponent();
         }
 
-        private void MainForm2_Load(object sender, EventArgs e)
+        private void MainFormLevel22_Load(object sender, EventArgs e)
         {
             this.Text = MenuLevel1Text;
             InitMenuLevel23();
@@ -148,7 +148,7 @@ namespace Enforce
             this.StartPosition = FormStartPosition.Manual;
             this.Text = "交通运输行政执法系统";
             this.TopMost = true;
-            this.Load += new EventHandler(this.MainForm2_Load);
+            this.Load += new EventHandler(this.MainFormLevel22_Load);
             this.ResumeLayout(false);
         }
     }

@@ -28,7 +28,7 @@ namespace Enforce
             InitializeComponent();
         }
 
-        private void MainForm2_Load(object sender, EventArgs e)
+        private void MainFormLevel31_Load(object sender, EventArgs e)
         {
             this.Text = FunctionText;
 
@@ -131,7 +131,7 @@ namespace Enforce
             this.Name = "MainFormLevel31";
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "交通运输行政执法系统";
-            this.Load += new EventHandler(this.MainForm2_Load);
+            this.Load += new EventHandler(this.MainFormLevel31_Load);
             this.ResumeLayout(false);
         }
     }
