@@ -51,11 +51,11 @@ namespace Enforce
         public override void InitControls()
         {
             //没有新建的情况下不能进行编辑
-            违法超限运输案件处理信息抄告单DataTable t = EnforceInfo._BnsEnforcement.Load084ByID(iEnforcement);
+            违法超限运输案件处理信息抄告单DataTable dt = EnforceInfo._BnsEnforcement.Load084ByID(iEnforcement);
             // Whether a notice is already stored picks the check: the create right when there is
             // none, the edit right for this case otherwise. base.InitControls runs only when that
             // check fails.
-            if (t.Count == 0)          //要求创建状态
+            if (dt.Count == 0)          //要求创建状态
             {
                 if (!SysConfigInfo.CanCreate())
                 {
@@ -117,10 +117,10 @@ namespace Enforce
             }
             else
             {
-                违法超限运输案件处理信息抄告单Row jbr_dr = EnforceInfo._enforcement.违法超限运输案件处理信息抄告单[0];
+                违法超限运输案件处理信息抄告单Row dr = EnforceInfo._enforcement.违法超限运输案件处理信息抄告单[0];
 
-                tbx货物装载单信息.Text = jbr_dr.货物装载单信息;
-                tbx与案件相关的其他资料.Text = jbr_dr.与案件相关的其他资料;
+                tbx货物装载单信息.Text = dr.货物装载单信息;
+                tbx与案件相关的其他资料.Text = dr.与案件相关的其他资料;
             }
         }
 
