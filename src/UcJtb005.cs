@@ -512,21 +512,21 @@ namespace Enforce
             // call overwrites the previous record's images. A failed fetch leaves that slot null.
             if (SysConfigInfo.CurrentEnforceOrgan.是否打印执法人员手写签名)
             {
-                String sQR1 = Application.StartupPath + "\\Signature4Print_1.png";
-                var msg3 = SysConfigInfo.GetRemoteSignPicture(dr.案件Row.执法人1姓名, sQR1);
+                String sSignPath1 = Application.StartupPath + "\\Signature4Print_1.png";
+                var msg3 = SysConfigInfo.GetRemoteSignPicture(dr.案件Row.执法人1姓名, sSignPath1);
                 if (msg3 == "OK")
                 {
-                    val[26] = "picImageInFooter," + sQR1 + ",60,30";
+                    val[26] = "picImageInFooter," + sSignPath1 + ",60,30";
                 }
                 else
                 {
                     val[26] = null;
                 }
-                String sQR2 = Application.StartupPath + "\\Signature4Print_2.png";
-                var msg4 = SysConfigInfo.GetRemoteSignPicture(dr.案件Row.执法人2姓名, sQR2);
+                String sSignPath2 = Application.StartupPath + "\\Signature4Print_2.png";
+                var msg4 = SysConfigInfo.GetRemoteSignPicture(dr.案件Row.执法人2姓名, sSignPath2);
                 if (msg4 == "OK")
                 {
-                    val[27] = "picImageInFooter," + sQR2 + ",60,30";
+                    val[27] = "picImageInFooter," + sSignPath2 + ",60,30";
                 }
                 else
                 {
@@ -609,21 +609,21 @@ namespace Enforce
             val[23] = dr.详细笔录;
             if (SysConfigInfo.CurrentEnforceOrgan.是否打印执法人员手写签名)
             {
-                String sQR1 = Application.StartupPath + "\\Signature4Print_1.png";
-                var msg3 = SysConfigInfo.GetRemoteSignPicture(dr.案件Row.执法人1姓名, sQR1);
+                String sSignPath1 = Application.StartupPath + "\\Signature4Print_1.png";
+                var msg3 = SysConfigInfo.GetRemoteSignPicture(dr.案件Row.执法人1姓名, sSignPath1);
                 if (msg3 == "OK")
                 {
-                    val[24] = "picImageInFooter," + sQR1 + ",60,30";
+                    val[24] = "picImageInFooter," + sSignPath1 + ",60,30";
                 }
                 else
                 {
                     val[24] = null;
                 }
-                String sQR2 = Application.StartupPath + "\\Signature4Print_2.png";
-                var msg4 = SysConfigInfo.GetRemoteSignPicture(dr.案件Row.执法人2姓名, sQR2);
+                String sSignPath2 = Application.StartupPath + "\\Signature4Print_2.png";
+                var msg4 = SysConfigInfo.GetRemoteSignPicture(dr.案件Row.执法人2姓名, sSignPath2);
                 if (msg4 == "OK")
                 {
-                    val[25] = "picImageInFooter," + sQR2 + ",60,30";
+                    val[25] = "picImageInFooter," + sSignPath2 + ",60,30";
                 }
                 else
                 {
@@ -703,21 +703,21 @@ namespace Enforce
 
             if (SysConfigInfo.CurrentEnforceOrgan.是否打印执法人员手写签名)
             {
-                String sQR1 = Application.StartupPath + "\\Signature4Print_1.png";
-                var msg3 = SysConfigInfo.GetRemoteSignPicture(dr.案件Row.执法人1姓名, sQR1);
+                String sSignPath1 = Application.StartupPath + "\\Signature4Print_1.png";
+                var msg3 = SysConfigInfo.GetRemoteSignPicture(dr.案件Row.执法人1姓名, sSignPath1);
                 if (msg3 == "OK")
                 {
-                    val[30] = "picImageInFooter," + sQR1 + ",60,30";
+                    val[30] = "picImageInFooter," + sSignPath1 + ",60,30";
                 }
                 else
                 {
                     val[30] = null;
                 }
-                String sQR2 = Application.StartupPath + "\\Signature4Print_2.png";
-                var msg4 = SysConfigInfo.GetRemoteSignPicture(dr.案件Row.执法人2姓名, sQR2);
+                String sSignPath2 = Application.StartupPath + "\\Signature4Print_2.png";
+                var msg4 = SysConfigInfo.GetRemoteSignPicture(dr.案件Row.执法人2姓名, sSignPath2);
                 if (msg4 == "OK")
                 {
-                    val[31] = "picImageInFooter," + sQR2 + ",60,30";
+                    val[31] = "picImageInFooter," + sSignPath2 + ",60,30";
                 }
                 else
                 {
