@@ -488,8 +488,8 @@ namespace Enforce
             // stay null.
             if (SysConfigInfo.CurrentEnforceOrgan.是否打印当事人手写签名)
             {
-                String msg5 = EnforceInfo.GetRemotePartySignature(dr.案件ID, 签名人的身份.当事驾驶员);
-                if (msg5 == "OK")
+                String msgPartySign = EnforceInfo.GetRemotePartySignature(dr.案件ID, 签名人的身份.当事驾驶员);
+                if (msgPartySign == "OK")
                 {
                     // A picture slot is a comma-separated string: the marker, the file path, then
                     // 60 and 30. The file is named after the enum name of the signer identity plus
@@ -513,8 +513,8 @@ namespace Enforce
             if (SysConfigInfo.CurrentEnforceOrgan.是否打印执法人员手写签名)
             {
                 String sSignPath1 = Application.StartupPath + "\\Signature4Print_1.png";
-                var msg3 = SysConfigInfo.GetRemoteSignPicture(dr.案件Row.执法人1姓名, sSignPath1);
-                if (msg3 == "OK")
+                var msgSign1 = SysConfigInfo.GetRemoteSignPicture(dr.案件Row.执法人1姓名, sSignPath1);
+                if (msgSign1 == "OK")
                 {
                     val[26] = "picImageInFooter," + sSignPath1 + ",60,30";
                 }
@@ -523,8 +523,8 @@ namespace Enforce
                     val[26] = null;
                 }
                 String sSignPath2 = Application.StartupPath + "\\Signature4Print_2.png";
-                var msg4 = SysConfigInfo.GetRemoteSignPicture(dr.案件Row.执法人2姓名, sSignPath2);
-                if (msg4 == "OK")
+                var msgSign2 = SysConfigInfo.GetRemoteSignPicture(dr.案件Row.执法人2姓名, sSignPath2);
+                if (msgSign2 == "OK")
                 {
                     val[27] = "picImageInFooter," + sSignPath2 + ",60,30";
                 }
@@ -610,8 +610,8 @@ namespace Enforce
             if (SysConfigInfo.CurrentEnforceOrgan.是否打印执法人员手写签名)
             {
                 String sSignPath1 = Application.StartupPath + "\\Signature4Print_1.png";
-                var msg3 = SysConfigInfo.GetRemoteSignPicture(dr.案件Row.执法人1姓名, sSignPath1);
-                if (msg3 == "OK")
+                var msgSign1 = SysConfigInfo.GetRemoteSignPicture(dr.案件Row.执法人1姓名, sSignPath1);
+                if (msgSign1 == "OK")
                 {
                     val[24] = "picImageInFooter," + sSignPath1 + ",60,30";
                 }
@@ -620,8 +620,8 @@ namespace Enforce
                     val[24] = null;
                 }
                 String sSignPath2 = Application.StartupPath + "\\Signature4Print_2.png";
-                var msg4 = SysConfigInfo.GetRemoteSignPicture(dr.案件Row.执法人2姓名, sSignPath2);
-                if (msg4 == "OK")
+                var msgSign2 = SysConfigInfo.GetRemoteSignPicture(dr.案件Row.执法人2姓名, sSignPath2);
+                if (msgSign2 == "OK")
                 {
                     val[25] = "picImageInFooter," + sSignPath2 + ",60,30";
                 }
@@ -632,8 +632,8 @@ namespace Enforce
             }
             if (SysConfigInfo.CurrentEnforceOrgan.是否打印当事人手写签名)
             {
-                String msg5 = EnforceInfo.GetRemotePartySignature(dr.案件ID, 签名人的身份.当事驾驶员);
-                if (msg5 == "OK")
+                String msgPartySign = EnforceInfo.GetRemotePartySignature(dr.案件ID, 签名人的身份.当事驾驶员);
+                if (msgPartySign == "OK")
                 {
                     val[26] = "picImageInFooter," + Application.StartupPath + "\\" + 签名人的身份.当事驾驶员 + "4Print.png,60,30";
                 }
@@ -689,8 +689,8 @@ namespace Enforce
 
             if (SysConfigInfo.CurrentEnforceOrgan.是否打印当事人手写签名)
             {
-                String msg5 = EnforceInfo.GetRemotePartySignature(dr.案件ID, 签名人的身份.当事驾驶员);
-                if (msg5 == "OK")
+                String msgPartySign = EnforceInfo.GetRemotePartySignature(dr.案件ID, 签名人的身份.当事驾驶员);
+                if (msgPartySign == "OK")
                 {
                     val[28] = "picImageInFooter," + Application.StartupPath + "\\" + 签名人的身份.当事驾驶员 + "4Print.png,60,30";
                 }
@@ -704,8 +704,8 @@ namespace Enforce
             if (SysConfigInfo.CurrentEnforceOrgan.是否打印执法人员手写签名)
             {
                 String sSignPath1 = Application.StartupPath + "\\Signature4Print_1.png";
-                var msg3 = SysConfigInfo.GetRemoteSignPicture(dr.案件Row.执法人1姓名, sSignPath1);
-                if (msg3 == "OK")
+                var msgSign1 = SysConfigInfo.GetRemoteSignPicture(dr.案件Row.执法人1姓名, sSignPath1);
+                if (msgSign1 == "OK")
                 {
                     val[30] = "picImageInFooter," + sSignPath1 + ",60,30";
                 }
@@ -714,8 +714,8 @@ namespace Enforce
                     val[30] = null;
                 }
                 String sSignPath2 = Application.StartupPath + "\\Signature4Print_2.png";
-                var msg4 = SysConfigInfo.GetRemoteSignPicture(dr.案件Row.执法人2姓名, sSignPath2);
-                if (msg4 == "OK")
+                var msgSign2 = SysConfigInfo.GetRemoteSignPicture(dr.案件Row.执法人2姓名, sSignPath2);
+                if (msgSign2 == "OK")
                 {
                     val[31] = "picImageInFooter," + sSignPath2 + ",60,30";
                 }
