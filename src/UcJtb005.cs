@@ -197,15 +197,15 @@ namespace Enforce
             dr.执法单位 = dr.案件Row.执法机关;
 
             //获取一个默认的格式
-            String sDefaultText = SysConfigInfo.GetTemplateText(dr.案件Row.案由ID, 5, "详细笔录");
+            String sDefaultText = SysConfigInfo.GetTemplateText(dr.案件Row.案由ID, (int)执法文书类型.询问笔录, "详细笔录");
             dr.详细笔录 = EnforceInfo.ReplEnvVariable(sDefaultText, dr.案件Row);
             // When the template text comes back empty, five blank question-and-answer pairs are
             // used instead.
             if (dr.详细笔录 == "")
                 dr.详细笔录 = "问：\r\n答：\r\n问：\r\n答：\r\n问：\r\n答：\r\n问：\r\n答：\r\n问：\r\n答：\r\n";
-            dr.备注 = SysConfigInfo.GetTemplateText(dr.案件Row.案由ID, 5, "备注");
+            dr.备注 = SysConfigInfo.GetTemplateText(dr.案件Row.案由ID, (int)执法文书类型.询问笔录, "备注");
 
-            String sField9 = SysConfigInfo.GetTemplateText(dr.案件Row.案由ID, 5, "第一段");
+            String sField9 = SysConfigInfo.GetTemplateText(dr.案件Row.案由ID, (int)执法文书类型.询问笔录, "第一段");
             dr.扩展9 = EnforceInfo.ReplEnvVariable(sField9, dr.案件Row);
             // If the substituted opening paragraph comes back empty, the standard
             // self-introduction naming the enforcement unit is used.
