@@ -870,7 +870,7 @@ namespace Enforce
                 }
                 else
                 {
-                    lst.Add((string)null);
+                    lst.Add(null);
                     MessageBox.Show("无法下载执法单位公章图片，原因如下：" + getSealPicResult, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
