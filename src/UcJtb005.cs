@@ -24,14 +24,12 @@ namespace Enforce
         /// </summary>
         public override void InitControls()
         {
-            Boolean bCanCreate = SysConfigInfo.CanCreate();
-            if (!bCanCreate)
+            if (!SysConfigInfo.CanCreate())
             {
                 btnAdd.Enabled = false;
             }
 
-            Boolean bCanEdit = SysConfigInfo.CanEdit(iEnforcement);
-            if (!bCanEdit)
+            if (!SysConfigInfo.CanEdit(iEnforcement))
             {
                 btnEdit.Enabled = false;
                 btnDelete.Enabled = false;
