@@ -447,8 +447,7 @@ namespace Enforce
         {
             // The array is positional: each index maps to one template field, so inserting a slot
             // shifts every later field. Slots that are never assigned stay null.
-            Int32 iCount = 30;
-            String[] val = new String[iCount];
+            String[] val = new String[30];
             val[0] = dr.起始时间.Year.ToString();
             val[1] = dr.起始时间.Month.ToString();
             val[2] = dr.起始时间.Day.ToString();
@@ -541,8 +540,7 @@ namespace Enforce
         public static String[] BuildWordPrintData_CQS(询问笔录Row dr)
         {
             // This layout prints full dates for both start and end, and uses no signature slots.
-            Int32 iCount = 27;
-            String[] val = new String[iCount];
+            String[] val = new String[27];
             val[0] = dr.第几次询问.ToString();
             val[1] = dr.起始时间.Year.ToString();
             val[2] = dr.起始时间.Month.ToString();
@@ -579,8 +577,7 @@ namespace Enforce
         {
             // This layout puts the opening paragraph (扩展9) first. Slots 24 and 25 hold the officer
             // signatures, 26 the party signature, and 27 the party signature date.
-            Int32 iCount = 28;
-            String[] val = new String[iCount];
+            String[] val = new String[28];
             val[0] = dr.扩展9;
             val[1] = dr.起始时间.Year.ToString();
             val[2] = dr.起始时间.Month.ToString();
@@ -648,8 +645,7 @@ namespace Enforce
         {
             // Slots 28 and 29 hold the party signature and its date. Slots 30 to 32 hold the two
             // officer signatures and their date.
-            Int32 iCount = 33;
-            String[] val = new String[iCount];
+            String[] val = new String[33];
 
             val[0] = dr.起始时间.Year.ToString();
             val[1] = dr.起始时间.Month.ToString();

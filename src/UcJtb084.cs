@@ -220,9 +220,7 @@ namespace Enforce
         /// </summary>
         public static string[] BuildPrintData(违法超限运输案件处理信息抄告单Row dr)
         {
-            int length = 11;
-
-            string[] data = new string[length];
+            string[] data = new string[11];
             data[0] = dr.案件Row.违章车号;
             data[1] = dr.案件Row.违章车型;
             data[2] = dr.案件Row.违章车辆所属企业;

@@ -214,8 +214,7 @@ namespace Enforce
         /// </summary>
         public static string[] BuildPrintData(BLL.EnfService.Enforcement.称重和卸载单Row dr)
         {
-            int n = 24;
-            string[] sRet = new string[n];
+            string[] sRet = new string[24];
             sRet[0] = dr.案号;
             sRet[1] = dr.案件Row.违章车号;
             sRet[2] = dr.案件Row.当事司机;
