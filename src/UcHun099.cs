@@ -92,7 +92,7 @@ namespace Enforce
                 dgvList.DataSource = dtCatalog;
                 dtCatalog.DefaultView.Sort = "序号";
 
-                String strT = BLL.SysConfigInfo.GetTemplateText(iCaseReason, 99, "卷内目录");
+                String strT = BLL.SysConfigInfo.GetTemplateText(iCaseReason, (int)BLL.执法文书系统文书ID.卷内目录目录, "卷内目录");
                 TextReader readerT = new StringReader(strT);
                 dtCatalog.ReadXml(readerT);
             }
@@ -160,7 +160,7 @@ namespace Enforce
                 dt.WriteXml(textWriter);
                 textWriter.Flush();
 
-                BLL.SysConfigInfo.SetTemplateText(iCaseReason, 99, "卷内目录", textWriter.ToString());
+                BLL.SysConfigInfo.SetTemplateText(iCaseReason, (int)BLL.执法文书系统文书ID.卷内目录目录, "卷内目录", textWriter.ToString());
             }
             catch (Exception err)
             {
@@ -538,7 +538,7 @@ namespace Enforce
 
             // The stored list is deleted before the new one is built, unless the case's 案由 has no
             // template. Rows made by AutoCalc are stored only on a later SaveData.
-            if (BLL.SysConfigInfo.GetTemplateText(BLL.EnforceInfo._enforcement.案件.FindBy案件ID(iEnforcement).案由ID, 99, "卷内目录") == "")
+            if (BLL.SysConfigInfo.GetTemplateText(BLL.EnforceInfo._enforcement.案件.FindBy案件ID(iEnforcement).案由ID, (int)BLL.执法文书系统文书ID.卷内目录目录, "卷内目录") == "")
             {
                 MessageBox.Show("请先到范文管理里面设置“卷内目录”的范文！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
@@ -557,7 +557,7 @@ namespace Enforce
             BLL.EnfService.Enforcement.案件Row row1 = BLL.EnforceInfo._enforcement.案件.FindBy案件ID(iEnforcement);
 
             //要读取卷内目录模板
-            String strT = BLL.SysConfigInfo.GetTemplateText(row1.案由ID, 99, "卷内目录");
+            String strT = BLL.SysConfigInfo.GetTemplateText(row1.案由ID, (int)BLL.执法文书系统文书ID.卷内目录目录, "卷内目录");
             TextReader readerT = new StringReader(strT);
             BLL.EnfService.Enforcement.卷内目录DataTable dtCatalog = new BLL.EnfService.Enforcement.卷内目录DataTable();
             try
@@ -594,7 +594,7 @@ namespace Enforce
                 // Only 文书ID values from 1 to 98 get details from the case data. The loader is
                 // found by name, with the ID padded to three digits: 5 calls "LoadCatalog005ByID"
                 // with the case ID. If that method does not exist, InvokeMember throws.
-                if (tempRow.文书ID > 0 && tempRow.文书ID < 99)
+                if (tempRow.文书ID > 0 && tempRow.文书ID < (int)BLL.执法文书系统文书ID.卷内目录目录)
                 {
                     //如果找到对应的目录信息，则使用它
                     BLL.EnfService.Enforcement.卷内目录DataTable dts = (BLL.EnfService.Enforcement.卷内目录DataTable)type.InvokeMember(

@@ -99,7 +99,7 @@ namespace Enforce
 
                 // The same key (case reason, 99, "卷内目录") is written by SaveTemplateData and read
                 // by AutoCalc.
-                string txt = SysConfigInfo.GetTemplateText(iCaseReason, 99, "卷内目录");
+                string txt = SysConfigInfo.GetTemplateText(iCaseReason, (int)执法文书系统文书ID.卷内目录目录, "卷内目录");
                 TextReader sr = new StringReader(txt);
                 dtTpl.ReadXml(sr);
             }
@@ -156,7 +156,7 @@ namespace Enforce
                 Enforcement.卷内目录DataTable dt = (Enforcement.卷内目录DataTable)dgvList.DataSource;
                 dt.WriteXml(tw);
                 tw.Flush();
-                SysConfigInfo.SetTemplateText(iCaseReason, 99, "卷内目录", tw.ToString());
+                SysConfigInfo.SetTemplateText(iCaseReason, (int)执法文书系统文书ID.卷内目录目录, "卷内目录", tw.ToString());
             }
             catch (Exception ex)
             {
@@ -550,7 +550,7 @@ namespace Enforce
             // deleted from the database at once. The rebuilt list exists only in memory until
             // SaveData runs. If it is never saved, ShowData finds no entries next time and
             // rebuilds from the template again.
-            if (SysConfigInfo.GetTemplateText(EnforceInfo._enforcement.案件.FindBy案件ID(this.iEnforcement).案由ID, 99, "卷内目录") == "")
+            if (SysConfigInfo.GetTemplateText(EnforceInfo._enforcement.案件.FindBy案件ID(this.iEnforcement).案由ID, (int)执法文书系统文书ID.卷内目录目录, "卷内目录") == "")
             {
                 MessageBox.Show("请先到范文管理里面设置“卷内目录”的范文！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
@@ -564,7 +564,7 @@ namespace Enforce
         private void AutoCalc()
         {
             Enforcement.案件Row row = EnforceInfo._enforcement.案件.FindBy案件ID(this.iEnforcement);
-            string txt = SysConfigInfo.GetTemplateText(row.案由ID, 99, "卷内目录");
+            string txt = SysConfigInfo.GetTemplateText(row.案由ID, (int)执法文书系统文书ID.卷内目录目录, "卷内目录");
             TextReader sr = new StringReader(txt);
             Enforcement.卷内目录DataTable dtTpl = new Enforcement.卷内目录DataTable();
             // A template that cannot be read is treated as empty and leads to the message below.
