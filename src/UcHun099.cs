@@ -427,7 +427,7 @@ namespace Enforce
             BLL.EnfService.Enforcement.卷内目录Row row1 = (BLL.EnfService.Enforcement.卷内目录Row)drv1.Row;
 
             //临时保存起来
-            byte bytePageRange = row1.序号;
+            byte serial1 = row1.序号;
 
             // The first row has no row above it.
             if (dgvr1.Index == 0)
@@ -441,11 +441,11 @@ namespace Enforce
             BLL.EnfService.Enforcement.卷内目录Row row2 = (BLL.EnfService.Enforcement.卷内目录Row)drv2.Row;
 
             //上一行的序号
-            byte byteTempNum = row2.序号;
+            byte serial2 = row2.序号;
 
             //把两行的序号交换
-            row1.序号 = byteTempNum;
-            row2.序号 = bytePageRange;
+            row1.序号 = serial2;
+            row2.序号 = serial1;
 
             ((BLL.EnfService.Enforcement.卷内目录DataTable)dgvList.DataSource).AcceptChanges();
         }
@@ -463,7 +463,7 @@ namespace Enforce
             BLL.EnfService.Enforcement.卷内目录Row row1 = (BLL.EnfService.Enforcement.卷内目录Row)drv1.Row;
 
             //临时保存起来
-            byte bytePageRange = row1.序号;
+            byte serial1 = row1.序号;
 
             // The last row has no row below it.
             if (dgvr1.Index == dgvList.Rows.Count - 1)
@@ -475,11 +475,11 @@ namespace Enforce
             BLL.EnfService.Enforcement.卷内目录Row row2 = (BLL.EnfService.Enforcement.卷内目录Row)drv2.Row;
 
             //下一行的序号
-            byte byteTempNum = row2.序号;
+            byte serial2 = row2.序号;
 
             //把两行的序号交换
-            row1.序号 = byteTempNum;
-            row2.序号 = bytePageRange;
+            row1.序号 = serial2;
+            row2.序号 = serial1;
 
             ((BLL.EnfService.Enforcement.卷内目录DataTable)dgvList.DataSource).AcceptChanges();
         }
