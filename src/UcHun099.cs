@@ -499,7 +499,7 @@ namespace Enforce
         private void btnReCalc_Click(object sender, EventArgs e)
         {
             // Page numbering always starts at 1.
-            int byPageFrom = 1;//要指定从第几页开始
+            int pageFrom = 1;//要指定从第几页开始
             BLL.EnfService.Enforcement.卷内目录DataTable dt = (BLL.EnfService.Enforcement.卷内目录DataTable)(dgvList.DataSource is DataView ? ((DataView)dgvList.DataSource).Table : dgvList.DataSource);
             Byte bySerial = 1;
             // This walks the sorted DefaultView, so numbers and pages follow the order shown in
@@ -513,10 +513,10 @@ namespace Enforce
                 // Each entry takes 份数 pages, starting where the previous one ended. With 份数 = 3
                 // starting at page 5 it reads "5—7", and the next entry starts at 8. A single page
                 // is shown as just "5".
-                row1.页码范围 = row1.份数 > 1 ? string.Format("{0}—{1}", byPageFrom, byPageFrom + row1.份数 - 1) : byPageFrom.ToString();
+                row1.页码范围 = row1.份数 > 1 ? string.Format("{0}—{1}", pageFrom, pageFrom + row1.份数 - 1) : pageFrom.ToString();
 
                 bySerial += 1;
-                byPageFrom += row1.份数;
+                pageFrom += row1.份数;
             }
         }
 

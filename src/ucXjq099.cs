@@ -423,7 +423,7 @@ namespace Enforce
         private void ReCalcOrderAndPage()
         {
             //计算页码范围
-            int bStartPage = 1;
+            int iStartPage = 1;
             byte bSeq = 1;
 
             foreach (DataRowView drw in EnforceInfo._enforcement.卷内目录.DefaultView)
@@ -432,10 +432,10 @@ namespace Enforce
                 r.序号 = bSeq;
                 // Example: 份数 of 2, 1, 3 give page ranges "1—2", "3", "4—6". Numbering follows the
                 // view's 序号 sort, so rows are renumbered from 1 in their current order.
-                r.页码范围 = r.份数 > 1 ? string.Format("{0}—{1}", bStartPage, bStartPage + r.份数 - 1) : bStartPage.ToString();
+                r.页码范围 = r.份数 > 1 ? string.Format("{0}—{1}", iStartPage, iStartPage + r.份数 - 1) : iStartPage.ToString();
 
                 bSeq = (byte)(bSeq + 1);
-                bStartPage = bStartPage + r.份数;
+                iStartPage = iStartPage + r.份数;
 
             }
         }
