@@ -274,8 +274,8 @@ namespace Enforce
                         Excel.Range range = (Excel.Range)xlsSheet.Rows[row + 4];
                         range.EntireRow.Insert(Excel.XlInsertShiftDirection.xlShiftDown, System.Type.Missing);
 
-                        Excel.Range range3 = (Excel.Range)xlsSheet.Rows[row + 4];
-                        range3.Borders.LineStyle = 1;
+                        Excel.Range insertedRange = (Excel.Range)xlsSheet.Rows[row + 4];
+                        insertedRange.Borders.LineStyle = 1;
                     }
 
                     // Entries start at sheet row 4, so rows 1 to 3 of the template hold the
@@ -289,13 +289,13 @@ namespace Enforce
                     row++;
                 }
 
-                object oMissing1 = System.Type.Missing;
+                object oPrinter = System.Type.Missing;
                 // An empty setting leaves the printer as Type.Missing, so Excel prints to its
                 // active printer.
                 if (SysConfigApp.Properties.Settings.Default.DefaultPrinter != "")
-                    oMissing1 = SysConfigApp.Properties.Settings.Default.DefaultPrinter;
+                    oPrinter = SysConfigApp.Properties.Settings.Default.DefaultPrinter;
 
-                ((Excel._Worksheet)xlsSheet).PrintOut(Type.Missing, Type.Missing, Type.Missing, false, oMissing1, Type.Missing, Type.Missing, Type.Missing);
+                ((Excel._Worksheet)xlsSheet).PrintOut(Type.Missing, Type.Missing, Type.Missing, false, oPrinter, Type.Missing, Type.Missing, Type.Missing);
             }
             catch (Exception err)
             {
