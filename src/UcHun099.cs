@@ -281,11 +281,11 @@ namespace Enforce
                     // Entries start at sheet row 4, so rows 1 to 3 of the template hold the
                     // heading. Entry n (counting from 0) goes to sheet row n + 4.
                     xlsSheet.Cells[row + 4, "A"] = catalog.序号;
-                    xlsSheet.Cells[row + 4, "B"] = catalog.材料名称.ToString();
-                    xlsSheet.Cells[row + 4, "C"] = catalog.文号.ToString();
+                    xlsSheet.Cells[row + 4, "B"] = catalog.材料名称;
+                    xlsSheet.Cells[row + 4, "C"] = catalog.文号;
                     xlsSheet.Cells[row + 4, "D"] = catalog.日期.ToString("yyyy-MM-dd");
-                    xlsSheet.Cells[row + 4, "E"] = catalog.页码范围.ToString();
-                    xlsSheet.Cells[row + 4, "F"] = catalog.备注.ToString();
+                    xlsSheet.Cells[row + 4, "E"] = catalog.页码范围;
+                    xlsSheet.Cells[row + 4, "F"] = catalog.备注;
                     row++;
                 }
 
@@ -295,7 +295,7 @@ namespace Enforce
                 if (SysConfigApp.Properties.Settings.Default.DefaultPrinter != "")
                     oPrinter = SysConfigApp.Properties.Settings.Default.DefaultPrinter;
 
-                ((Excel._Worksheet)xlsSheet).PrintOut(Type.Missing, Type.Missing, Type.Missing, false, oPrinter, Type.Missing, Type.Missing, Type.Missing);
+                xlsSheet.PrintOut(Type.Missing, Type.Missing, Type.Missing, false, oPrinter, Type.Missing, Type.Missing, Type.Missing);
             }
             catch (Exception err)
             {

@@ -49,7 +49,7 @@ namespace Enforce
                 {
                     // Quotes are doubled for the Select filter, e.g. a'b becomes 'a''b'. A null
                     // value throws.
-                    DataRow[] drs = dtPic.Select("文件名='" + value.ToString().Replace("'", "''") + "'");
+                    DataRow[] drs = dtPic.Select("文件名='" + value.Replace("'", "''") + "'");
                     if (drs.Length > 0)
                         cbb文件名.SelectedValue = value;
                     else
