@@ -58,7 +58,7 @@ namespace Enforce
         public override void ShowData()
         {
             // 基本信息
-            Enforcement.案件Row cv = EnforceInfo._enforcement.案件.FindBy案件ID(iEnforcement);
+            Enforcement.案件Row drCase = EnforceInfo._enforcement.案件.FindBy案件ID(iEnforcement);
 
             // 自定义信息
             EnforceInfo._enforcement.重大案件集体讨论记录.Clear();
@@ -67,21 +67,21 @@ namespace Enforce
             EnforceInfo._enforcement.重大案件集体讨论记录.Merge(EnforceInfo._BnsEnforcement.Load027ByID(iEnforcement));
             if (EnforceInfo._enforcement.重大案件集体讨论记录.Rows.Count == 0)
             {
-                ShowTemplateData(cv.案由ID);
+                ShowTemplateData(drCase.案由ID);
                 // Template text can contain <%...%> placeholders. They are filled with this case's
                 // values only when a new record is built from the template. Saved records are
                 // shown exactly as stored.
-                this.rtb出席人员姓名及职务.Text = EnforceInfo.ReplEnvVariable(this.rtb出席人员姓名及职务.Text, cv);
-                this.rtb案件简介.Text = EnforceInfo.ReplEnvVariable(this.rtb案件简介.Text, cv);
-                this.rtb讨论记录.Text = EnforceInfo.ReplEnvVariable(this.rtb讨论记录.Text, cv);
-                this.rtb结论性意见.Text = EnforceInfo.ReplEnvVariable(this.rtb结论性意见.Text, cv);
-                this.rtb出席人员签名.Text = EnforceInfo.ReplEnvVariable(this.rtb出席人员签名.Text, cv);
+                this.rtb出席人员姓名及职务.Text = EnforceInfo.ReplEnvVariable(this.rtb出席人员姓名及职务.Text, drCase);
+                this.rtb案件简介.Text = EnforceInfo.ReplEnvVariable(this.rtb案件简介.Text, drCase);
+                this.rtb讨论记录.Text = EnforceInfo.ReplEnvVariable(this.rtb讨论记录.Text, drCase);
+                this.rtb结论性意见.Text = EnforceInfo.ReplEnvVariable(this.rtb结论性意见.Text, drCase);
+                this.rtb出席人员签名.Text = EnforceInfo.ReplEnvVariable(this.rtb出席人员签名.Text, drCase);
                 // Default case name is party + "涉嫌" + cause + "案".
-                this.tbx案件名称.Text = cv.当事人 + "涉嫌" + cv.案由 + "案";
+                this.tbx案件名称.Text = drCase.当事人 + "涉嫌" + drCase.案由 + "案";
                 // A new record's default discussion times are the filing date plus 73 minutes,
                 // then 16 minutes after that. For example, a case filed at 09:00 gets 10:13 to
                 // 10:29.
-                this.dtp起始时间.Value = cv.立案日期.AddMinutes(73);
+                this.dtp起始时间.Value = drCase.立案日期.AddMinutes(73);
                 this.dtp截止时间.Value = dtp起始时间.Value.AddMinutes(16);
 
                 // For organ 100014 only, those defaults are replaced with times relative to now.

@@ -554,10 +554,10 @@ namespace Enforce
         private void AutoCalc()
         {
             //先读取一下当前案由，这样可以加载对应的模板
-            BLL.EnfService.Enforcement.案件Row row1 = BLL.EnforceInfo._enforcement.案件.FindBy案件ID(iEnforcement);
+            BLL.EnfService.Enforcement.案件Row drCase = BLL.EnforceInfo._enforcement.案件.FindBy案件ID(iEnforcement);
 
             //要读取卷内目录模板
-            String strT = BLL.SysConfigInfo.GetTemplateText(row1.案由ID, (int)BLL.执法文书系统文书ID.卷内目录目录, "卷内目录");
+            String strT = BLL.SysConfigInfo.GetTemplateText(drCase.案由ID, (int)BLL.执法文书系统文书ID.卷内目录目录, "卷内目录");
             TextReader readerT = new StringReader(strT);
             BLL.EnfService.Enforcement.卷内目录DataTable dtCatalog = new BLL.EnfService.Enforcement.卷内目录DataTable();
             try
