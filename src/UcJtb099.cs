@@ -411,8 +411,8 @@ namespace Enforce
                     MessageBox.Show("请先从目录中选择要查看的文书。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
-                int iFunctionID = Convert.ToInt32(dgvList.SelectedRows[0].Cells["文书ID"].Value);
-                if (iFunctionID == 0)
+                int iEnforcementDocID = Convert.ToInt32(dgvList.SelectedRows[0].Cells["文书ID"].Value);
+                if (iEnforcementDocID == 0)
                 {
                     MessageBox.Show("非系统定义文书，无法查看文书内容。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
@@ -420,10 +420,10 @@ namespace Enforce
 
                 // The 功能 table links a document ID to the function that opens it. Without a match,
                 // the document cannot be viewed.
-                DataRow[] fs = SysConfigInfo._sysdb.功能.Select("文书ID = " + iFunctionID.ToString());
+                DataRow[] fs = SysConfigInfo._sysdb.功能.Select("文书ID = " + iEnforcementDocID.ToString());
                 if (fs.Length == 0)
                 {
-                    MessageBox.Show(string.Format("所选文书【ID = {0}】没有找到对应系统功能。", iFunctionID), "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(string.Format("所选文书【ID = {0}】没有找到对应系统功能。", iEnforcementDocID), "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
 
