@@ -486,12 +486,12 @@ namespace Enforce
             // The last row has nothing below it.
             if (selectedRow.Index == dgvList.Rows.Count - 1)
                 return;
-            DataGridViewRow preRow = dgvList.Rows[selectedRow.Index + 1];
-            DataRowView preDrView = (DataRowView)preRow.DataBoundItem;
-            Enforcement.卷内目录Row preRow2 = (Enforcement.卷内目录Row)preDrView.Row;
-            byte orgValue2 = preRow2.序号;
+            DataGridViewRow nextRow = dgvList.Rows[selectedRow.Index + 1];
+            DataRowView nextDrView = (DataRowView)nextRow.DataBoundItem;
+            Enforcement.卷内目录Row nextRow2 = (Enforcement.卷内目录Row)nextDrView.Row;
+            byte orgValue2 = nextRow2.序号;
             row.序号 = orgValue2;
-            preRow2.序号 = orgValue1;
+            nextRow2.序号 = orgValue1;
             ((Enforcement.卷内目录DataTable)this.dgvList.DataSource).AcceptChanges();
         }
 
