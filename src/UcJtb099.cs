@@ -522,14 +522,14 @@ namespace Enforce
             // not the order in which rows were added.
             foreach (DataRowView drView in dt.DefaultView)
             {
-                Enforcement.卷内目录Row row2 = (Enforcement.卷内目录Row)drView.Row;
-                row2.序号 = no;
+                Enforcement.卷内目录Row row = (Enforcement.卷内目录Row)drView.Row;
+                row.序号 = no;
                 // Pages run on from the previous entry, with 份数 taken as that entry's page count.
                 // For 份数 of 2, 1 and 3 the ranges come out as "1—2", "3" and "4—6". A 份数 of 1 or
                 // less gives a single page number.
-                row2.页码范围 = row2.份数 > 1 ? string.Format("{0}—{1}", page, page + row2.份数-1) : page.ToString();
+                row.页码范围 = row.份数 > 1 ? string.Format("{0}—{1}", page, page + row.份数-1) : page.ToString();
                 no++;
-                page += row2.份数;
+                page += row.份数;
             }
         }
 
