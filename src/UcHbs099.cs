@@ -159,7 +159,7 @@ namespace Enforce
                 MessageBox.Show("请先到范文管理里面设置“卷内目录”的范文！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
             object[] args = { iEnforcement };
-            Type t = EnforceInfo._BnsEnforcement.GetType();
+            Type type = EnforceInfo._BnsEnforcement.GetType();
             foreach (BLL.EnfService.Enforcement.卷内目录Row xr in xdt)
             {
                 BLL.EnfService.Enforcement.卷内目录Row dr = EnforceInfo._enforcement.卷内目录.New卷内目录Row();
@@ -185,12 +185,12 @@ namespace Enforce
                 {
                     // The method name is built from a three-digit ID, so 文书ID 5 calls
                     // "LoadCatalog005ByID". Only the first returned row is used.
-                    Enforcement.卷内目录DataTable xxdt = (Enforcement.卷内目录DataTable)t.InvokeMember("LoadCatalog" + xr.文书ID.ToString("000") + "ByID", BindingFlags.InvokeMethod, null, EnforceInfo._BnsEnforcement, args);
-                    if (xxdt.Count > 0)
+                    Enforcement.卷内目录DataTable dtDoc = (Enforcement.卷内目录DataTable)type.InvokeMember("LoadCatalog" + xr.文书ID.ToString("000") + "ByID", BindingFlags.InvokeMethod, null, EnforceInfo._BnsEnforcement, args);
+                    if (dtDoc.Count > 0)
                     {
-                        dr.文号 = xxdt[0].文号;
-                        dr.责任人 = xxdt[0].责任人;
-                        dr.日期 = xxdt[0].日期;
+                        dr.文号 = dtDoc[0].文号;
+                        dr.责任人 = dtDoc[0].责任人;
+                        dr.日期 = dtDoc[0].日期;
                     }
                 }
                 EnforceInfo._enforcement.卷内目录.Add卷内目录Row(dr);
