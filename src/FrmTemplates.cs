@@ -52,8 +52,7 @@ namespace Enforce
             try
             {
                 文书模板Row row = SysConfigInfo.Get文书模板((int)cbb文书.SelectedValue);
-                Type t = Type.GetType(row.文书类名);
-                BaseUserControl control = (BaseUserControl)t.Assembly.CreateInstance(row.文书类名);
+                BaseUserControl control = (BaseUserControl)Type.GetType(row.文书类名).Assembly.CreateInstance(row.文书类名);
                 control.Dock = DockStyle.Fill;
                 if (currentControl != null) currentControl.Dispose();
                 panel1.Controls.Clear();

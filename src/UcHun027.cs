@@ -246,8 +246,7 @@ namespace Enforce
             // The template reads values by position. Slots 0 to 17 hold text and start/end time
             // parts, and slots 18 to 24 hold up to seven signature images. Keep this size and
             // order in step with the .docx.
-            int iCount = 25;
-            string[] dataStrings = new string[iCount];
+            string[] dataStrings = new string[25];
 
             dataStrings[0] = dr.案件名称;
             dataStrings[1] = dr.讨论起始时间.Year.ToString();

@@ -246,8 +246,7 @@ namespace Enforce
         public static string[] BuildPrintData(BLL.EnfService.Enforcement.重大案件集体讨论记录Row dr)
         {
             // 26 slots: 19 fixed fields plus 7 signature slots.
-            int n = 26;
-            string[] printData = new string[n];
+            string[] printData = new string[26];
 
             printData[0] = dr.案件名称;
             // Each time part gets its own slot with no zero padding, so 09:05 on 3 March is
