@@ -220,7 +220,7 @@ namespace Microsoft.Office.Interop.Excel
         public dynamic this[object RowIndex, [Optional] object ColumnIndex]
         {
             get { return At(RowIndex, ColumnIndex); }
-            set { At(RowIndex, ColumnIndex).Value2 = (object)value; }
+            set { At(RowIndex, ColumnIndex).Value2 = value; }
         }
 
         private Range At(object rowIndex, object columnIndex)
