@@ -244,7 +244,7 @@ namespace Enforce.Tests
             panel.SaveTemplateData(1);
             form.Close();
             var saved = new Enforcement.卷内目录DataTable();
-            saved.ReadXml(new StringReader(SysConfigInfo.GetTemplateText(1, 99, "卷内目录")));
+            saved.ReadXml(new StringReader(SysConfigInfo.GetTemplateText(1, (int)执法文书系统文书ID.卷内目录目录, "卷内目录")));
             Assert.Equal(2, saved.Select("文书ID = 0").Length);
         }
 
@@ -282,7 +282,7 @@ namespace Enforce.Tests
             form.Close();
 
             var saved = new Enforcement.卷内目录DataTable();
-            saved.ReadXml(new StringReader(SysConfigInfo.GetTemplateText(1, 99, "卷内目录")));
+            saved.ReadXml(new StringReader(SysConfigInfo.GetTemplateText(1, (int)执法文书系统文书ID.卷内目录目录, "卷内目录")));
             Assert.Equal(new[] { "重大案件集体讨论记录", "文书送达回证", "违法超限运输案件处理信息抄告单", "", "称重和卸载单" },
                 saved.Select("", "序号").Cast<Enforcement.卷内目录Row>().Select(r => r.材料名称));
         }
