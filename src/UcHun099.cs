@@ -92,7 +92,7 @@ namespace Enforce
                 dgvList.DataSource = dtCatalog;
                 dtCatalog.DefaultView.Sort = "序号";
 
-                String strT = BLL.SysConfigInfo.GetTemplateText(iCaseReason, 99, "卷内目录");
+                String strT = BLL.SysConfigInfo.GetTemplateText(iCaseReason, (int)BLL.执法文书系统文书ID.卷内目录目录, "卷内目录");
                 TextReader readerT = new StringReader(strT);
                 dtCatalog.ReadXml(readerT);
             }
@@ -160,7 +160,7 @@ namespace Enforce
                 dt.WriteXml(textWriter);
                 textWriter.Flush();
 
-                BLL.SysConfigInfo.SetTemplateText(iCaseReason, 99, "卷内目录", textWriter.ToString());
+                BLL.SysConfigInfo.SetTemplateText(iCaseReason, (int)BLL.执法文书系统文书ID.卷内目录目录, "卷内目录", textWriter.ToString());
             }
             catch (Exception err)
             {
@@ -274,28 +274,28 @@ namespace Enforce
                         Excel.Range range = (Excel.Range)xlsSheet.Rows[row + 4];
                         range.EntireRow.Insert(Excel.XlInsertShiftDirection.xlShiftDown, System.Type.Missing);
 
-                        Excel.Range range3 = (Excel.Range)xlsSheet.Rows[row + 4];
-                        range3.Borders.LineStyle = 1;
+                        Excel.Range insertedRange = (Excel.Range)xlsSheet.Rows[row + 4];
+                        insertedRange.Borders.LineStyle = 1;
                     }
 
                     // Entries start at sheet row 4, so rows 1 to 3 of the template hold the
                     // heading. Entry n (counting from 0) goes to sheet row n + 4.
                     xlsSheet.Cells[row + 4, "A"] = catalog.序号;
-                    xlsSheet.Cells[row + 4, "B"] = catalog.材料名称.ToString();
-                    xlsSheet.Cells[row + 4, "C"] = catalog.文号.ToString();
+                    xlsSheet.Cells[row + 4, "B"] = catalog.材料名称;
+                    xlsSheet.Cells[row + 4, "C"] = catalog.文号;
                     xlsSheet.Cells[row + 4, "D"] = catalog.日期.ToString("yyyy-MM-dd");
-                    xlsSheet.Cells[row + 4, "E"] = catalog.页码范围.ToString();
-                    xlsSheet.Cells[row + 4, "F"] = catalog.备注.ToString();
+                    xlsSheet.Cells[row + 4, "E"] = catalog.页码范围;
+                    xlsSheet.Cells[row + 4, "F"] = catalog.备注;
                     row++;
                 }
 
-                object oMissing1 = System.Type.Missing;
+                object oPrinter = System.Type.Missing;
                 // An empty setting leaves the printer as Type.Missing, so Excel prints to its
                 // active printer.
                 if (SysConfigApp.Properties.Settings.Default.DefaultPrinter != "")
-                    oMissing1 = SysConfigApp.Properties.Settings.Default.DefaultPrinter;
+                    oPrinter = SysConfigApp.Properties.Settings.Default.DefaultPrinter;
 
-                ((Excel._Worksheet)xlsSheet).PrintOut(Type.Missing, Type.Missing, Type.Missing, false, oMissing1, Type.Missing, Type.Missing, Type.Missing);
+                xlsSheet.PrintOut(Type.Missing, Type.Missing, Type.Missing, false, oPrinter, Type.Missing, Type.Missing, Type.Missing);
             }
             catch (Exception err)
             {
@@ -427,7 +427,7 @@ namespace Enforce
             BLL.EnfService.Enforcement.卷内目录Row row1 = (BLL.EnfService.Enforcement.卷内目录Row)drv1.Row;
 
             //临时保存起来
-            byte bytePageRange = row1.序号;
+            byte serial1 = row1.序号;
 
             // The first row has no row above it.
             if (dgvr1.Index == 0)
@@ -441,11 +441,11 @@ namespace Enforce
             BLL.EnfService.Enforcement.卷内目录Row row2 = (BLL.EnfService.Enforcement.卷内目录Row)drv2.Row;
 
             //上一行的序号
-            byte byteTempNum = row2.序号;
+            byte serial2 = row2.序号;
 
             //把两行的序号交换
-            row1.序号 = byteTempNum;
-            row2.序号 = bytePageRange;
+            row1.序号 = serial2;
+            row2.序号 = serial1;
 
             ((BLL.EnfService.Enforcement.卷内目录DataTable)dgvList.DataSource).AcceptChanges();
         }
@@ -463,7 +463,7 @@ namespace Enforce
             BLL.EnfService.Enforcement.卷内目录Row row1 = (BLL.EnfService.Enforcement.卷内目录Row)drv1.Row;
 
             //临时保存起来
-            byte bytePageRange = row1.序号;
+            byte serial1 = row1.序号;
 
             // The last row has no row below it.
             if (dgvr1.Index == dgvList.Rows.Count - 1)
@@ -475,11 +475,11 @@ namespace Enforce
             BLL.EnfService.Enforcement.卷内目录Row row2 = (BLL.EnfService.Enforcement.卷内目录Row)drv2.Row;
 
             //下一行的序号
-            byte byteTempNum = row2.序号;
+            byte serial2 = row2.序号;
 
             //把两行的序号交换
-            row1.序号 = byteTempNum;
-            row2.序号 = bytePageRange;
+            row1.序号 = serial2;
+            row2.序号 = serial1;
 
             ((BLL.EnfService.Enforcement.卷内目录DataTable)dgvList.DataSource).AcceptChanges();
         }
@@ -499,7 +499,7 @@ namespace Enforce
         private void btnReCalc_Click(object sender, EventArgs e)
         {
             // Page numbering always starts at 1.
-            int byPageFrom = 1;//要指定从第几页开始
+            int pageFrom = 1;//要指定从第几页开始
             BLL.EnfService.Enforcement.卷内目录DataTable dt = (BLL.EnfService.Enforcement.卷内目录DataTable)(dgvList.DataSource is DataView ? ((DataView)dgvList.DataSource).Table : dgvList.DataSource);
             Byte bySerial = 1;
             // This walks the sorted DefaultView, so numbers and pages follow the order shown in
@@ -513,10 +513,10 @@ namespace Enforce
                 // Each entry takes 份数 pages, starting where the previous one ended. With 份数 = 3
                 // starting at page 5 it reads "5—7", and the next entry starts at 8. A single page
                 // is shown as just "5".
-                row1.页码范围 = row1.份数 > 1 ? string.Format("{0}—{1}", byPageFrom, byPageFrom + row1.份数 - 1) : byPageFrom.ToString();
+                row1.页码范围 = row1.份数 > 1 ? string.Format("{0}—{1}", pageFrom, pageFrom + row1.份数 - 1) : pageFrom.ToString();
 
                 bySerial += 1;
-                byPageFrom += row1.份数;
+                pageFrom += row1.份数;
             }
         }
 
@@ -538,7 +538,7 @@ namespace Enforce
 
             // The stored list is deleted before the new one is built, unless the case's 案由 has no
             // template. Rows made by AutoCalc are stored only on a later SaveData.
-            if (BLL.SysConfigInfo.GetTemplateText(BLL.EnforceInfo._enforcement.案件.FindBy案件ID(iEnforcement).案由ID, 99, "卷内目录") == "")
+            if (BLL.SysConfigInfo.GetTemplateText(BLL.EnforceInfo._enforcement.案件.FindBy案件ID(iEnforcement).案由ID, (int)BLL.执法文书系统文书ID.卷内目录目录, "卷内目录") == "")
             {
                 MessageBox.Show("请先到范文管理里面设置“卷内目录”的范文！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
@@ -554,10 +554,10 @@ namespace Enforce
         private void AutoCalc()
         {
             //先读取一下当前案由，这样可以加载对应的模板
-            BLL.EnfService.Enforcement.案件Row row1 = BLL.EnforceInfo._enforcement.案件.FindBy案件ID(iEnforcement);
+            BLL.EnfService.Enforcement.案件Row drCase = BLL.EnforceInfo._enforcement.案件.FindBy案件ID(iEnforcement);
 
             //要读取卷内目录模板
-            String strT = BLL.SysConfigInfo.GetTemplateText(row1.案由ID, 99, "卷内目录");
+            String strT = BLL.SysConfigInfo.GetTemplateText(drCase.案由ID, (int)BLL.执法文书系统文书ID.卷内目录目录, "卷内目录");
             TextReader readerT = new StringReader(strT);
             BLL.EnfService.Enforcement.卷内目录DataTable dtCatalog = new BLL.EnfService.Enforcement.卷内目录DataTable();
             try
@@ -594,7 +594,7 @@ namespace Enforce
                 // Only 文书ID values from 1 to 98 get details from the case data. The loader is
                 // found by name, with the ID padded to three digits: 5 calls "LoadCatalog005ByID"
                 // with the case ID. If that method does not exist, InvokeMember throws.
-                if (tempRow.文书ID > 0 && tempRow.文书ID < 99)
+                if (tempRow.文书ID > 0 && tempRow.文书ID < (int)BLL.执法文书系统文书ID.卷内目录目录)
                 {
                     //如果找到对应的目录信息，则使用它
                     BLL.EnfService.Enforcement.卷内目录DataTable dts = (BLL.EnfService.Enforcement.卷内目录DataTable)type.InvokeMember(

@@ -24,14 +24,12 @@ namespace Enforce
         /// </summary>
         public override void InitControls()
         {
-            Boolean bCanCreate = SysConfigInfo.CanCreate();
-            if (!bCanCreate)
+            if (!SysConfigInfo.CanCreate())
             {
                 btnAdd.Enabled = false;
             }
 
-            Boolean bCanEdit = SysConfigInfo.CanEdit(iEnforcement);
-            if (!bCanEdit)
+            if (!SysConfigInfo.CanEdit(iEnforcement))
             {
                 btnEdit.Enabled = false;
                 btnDelete.Enabled = false;
@@ -197,15 +195,15 @@ namespace Enforce
             dr.执法单位 = dr.案件Row.执法机关;
 
             //获取一个默认的格式
-            String sDefaultText = SysConfigInfo.GetTemplateText(dr.案件Row.案由ID, 5, "详细笔录");
+            String sDefaultText = SysConfigInfo.GetTemplateText(dr.案件Row.案由ID, (int)执法文书类型.询问笔录, "详细笔录");
             dr.详细笔录 = EnforceInfo.ReplEnvVariable(sDefaultText, dr.案件Row);
             // When the template text comes back empty, five blank question-and-answer pairs are
             // used instead.
             if (dr.详细笔录 == "")
                 dr.详细笔录 = "问：\r\n答：\r\n问：\r\n答：\r\n问：\r\n答：\r\n问：\r\n答：\r\n问：\r\n答：\r\n";
-            dr.备注 = SysConfigInfo.GetTemplateText(dr.案件Row.案由ID, 5, "备注");
+            dr.备注 = SysConfigInfo.GetTemplateText(dr.案件Row.案由ID, (int)执法文书类型.询问笔录, "备注");
 
-            String sField9 = SysConfigInfo.GetTemplateText(dr.案件Row.案由ID, 5, "第一段");
+            String sField9 = SysConfigInfo.GetTemplateText(dr.案件Row.案由ID, (int)执法文书类型.询问笔录, "第一段");
             dr.扩展9 = EnforceInfo.ReplEnvVariable(sField9, dr.案件Row);
             // If the substituted opening paragraph comes back empty, the standard
             // self-introduction naming the enforcement unit is used.
@@ -449,8 +447,7 @@ namespace Enforce
         {
             // The array is positional: each index maps to one template field, so inserting a slot
             // shifts every later field. Slots that are never assigned stay null.
-            Int32 iCount = 30;
-            String[] val = new String[iCount];
+            String[] val = new String[30];
             val[0] = dr.起始时间.Year.ToString();
             val[1] = dr.起始时间.Month.ToString();
             val[2] = dr.起始时间.Day.ToString();
@@ -488,8 +485,8 @@ namespace Enforce
             // stay null.
             if (SysConfigInfo.CurrentEnforceOrgan.是否打印当事人手写签名)
             {
-                String msg5 = EnforceInfo.GetRemotePartySignature(dr.案件ID, 签名人的身份.当事驾驶员);
-                if (msg5 == "OK")
+                String msgPartySign = EnforceInfo.GetRemotePartySignature(dr.案件ID, 签名人的身份.当事驾驶员);
+                if (msgPartySign == "OK")
                 {
                     // A picture slot is a comma-separated string: the marker, the file path, then
                     // 60 and 30. The file is named after the enum name of the signer identity plus
@@ -512,21 +509,21 @@ namespace Enforce
             // call overwrites the previous record's images. A failed fetch leaves that slot null.
             if (SysConfigInfo.CurrentEnforceOrgan.是否打印执法人员手写签名)
             {
-                String sQR1 = Application.StartupPath + "\\Signature4Print_1.png";
-                var msg3 = SysConfigInfo.GetRemoteSignPicture(dr.案件Row.执法人1姓名, sQR1);
-                if (msg3 == "OK")
+                String sSignPath1 = Application.StartupPath + "\\Signature4Print_1.png";
+                var msgSign1 = SysConfigInfo.GetRemoteSignPicture(dr.案件Row.执法人1姓名, sSignPath1);
+                if (msgSign1 == "OK")
                 {
-                    val[26] = "picImageInFooter," + sQR1 + ",60,30";
+                    val[26] = "picImageInFooter," + sSignPath1 + ",60,30";
                 }
                 else
                 {
                     val[26] = null;
                 }
-                String sQR2 = Application.StartupPath + "\\Signature4Print_2.png";
-                var msg4 = SysConfigInfo.GetRemoteSignPicture(dr.案件Row.执法人2姓名, sQR2);
-                if (msg4 == "OK")
+                String sSignPath2 = Application.StartupPath + "\\Signature4Print_2.png";
+                var msgSign2 = SysConfigInfo.GetRemoteSignPicture(dr.案件Row.执法人2姓名, sSignPath2);
+                if (msgSign2 == "OK")
                 {
-                    val[27] = "picImageInFooter," + sQR2 + ",60,30";
+                    val[27] = "picImageInFooter," + sSignPath2 + ",60,30";
                 }
                 else
                 {
@@ -543,8 +540,7 @@ namespace Enforce
         public static String[] BuildWordPrintData_CQS(询问笔录Row dr)
         {
             // This layout prints full dates for both start and end, and uses no signature slots.
-            Int32 iCount = 27;
-            String[] val = new String[iCount];
+            String[] val = new String[27];
             val[0] = dr.第几次询问.ToString();
             val[1] = dr.起始时间.Year.ToString();
             val[2] = dr.起始时间.Month.ToString();
@@ -581,8 +577,7 @@ namespace Enforce
         {
             // This layout puts the opening paragraph (扩展9) first. Slots 24 and 25 hold the officer
             // signatures, 26 the party signature, and 27 the party signature date.
-            Int32 iCount = 28;
-            String[] val = new String[iCount];
+            String[] val = new String[28];
             val[0] = dr.扩展9;
             val[1] = dr.起始时间.Year.ToString();
             val[2] = dr.起始时间.Month.ToString();
@@ -609,21 +604,21 @@ namespace Enforce
             val[23] = dr.详细笔录;
             if (SysConfigInfo.CurrentEnforceOrgan.是否打印执法人员手写签名)
             {
-                String sQR1 = Application.StartupPath + "\\Signature4Print_1.png";
-                var msg3 = SysConfigInfo.GetRemoteSignPicture(dr.案件Row.执法人1姓名, sQR1);
-                if (msg3 == "OK")
+                String sSignPath1 = Application.StartupPath + "\\Signature4Print_1.png";
+                var msgSign1 = SysConfigInfo.GetRemoteSignPicture(dr.案件Row.执法人1姓名, sSignPath1);
+                if (msgSign1 == "OK")
                 {
-                    val[24] = "picImageInFooter," + sQR1 + ",60,30";
+                    val[24] = "picImageInFooter," + sSignPath1 + ",60,30";
                 }
                 else
                 {
                     val[24] = null;
                 }
-                String sQR2 = Application.StartupPath + "\\Signature4Print_2.png";
-                var msg4 = SysConfigInfo.GetRemoteSignPicture(dr.案件Row.执法人2姓名, sQR2);
-                if (msg4 == "OK")
+                String sSignPath2 = Application.StartupPath + "\\Signature4Print_2.png";
+                var msgSign2 = SysConfigInfo.GetRemoteSignPicture(dr.案件Row.执法人2姓名, sSignPath2);
+                if (msgSign2 == "OK")
                 {
-                    val[25] = "picImageInFooter," + sQR2 + ",60,30";
+                    val[25] = "picImageInFooter," + sSignPath2 + ",60,30";
                 }
                 else
                 {
@@ -632,8 +627,8 @@ namespace Enforce
             }
             if (SysConfigInfo.CurrentEnforceOrgan.是否打印当事人手写签名)
             {
-                String msg5 = EnforceInfo.GetRemotePartySignature(dr.案件ID, 签名人的身份.当事驾驶员);
-                if (msg5 == "OK")
+                String msgPartySign = EnforceInfo.GetRemotePartySignature(dr.案件ID, 签名人的身份.当事驾驶员);
+                if (msgPartySign == "OK")
                 {
                     val[26] = "picImageInFooter," + Application.StartupPath + "\\" + 签名人的身份.当事驾驶员 + "4Print.png,60,30";
                 }
@@ -650,8 +645,7 @@ namespace Enforce
         {
             // Slots 28 and 29 hold the party signature and its date. Slots 30 to 32 hold the two
             // officer signatures and their date.
-            Int32 iCount = 33;
-            String[] val = new String[iCount];
+            String[] val = new String[33];
 
             val[0] = dr.起始时间.Year.ToString();
             val[1] = dr.起始时间.Month.ToString();
@@ -689,8 +683,8 @@ namespace Enforce
 
             if (SysConfigInfo.CurrentEnforceOrgan.是否打印当事人手写签名)
             {
-                String msg5 = EnforceInfo.GetRemotePartySignature(dr.案件ID, 签名人的身份.当事驾驶员);
-                if (msg5 == "OK")
+                String msgPartySign = EnforceInfo.GetRemotePartySignature(dr.案件ID, 签名人的身份.当事驾驶员);
+                if (msgPartySign == "OK")
                 {
                     val[28] = "picImageInFooter," + Application.StartupPath + "\\" + 签名人的身份.当事驾驶员 + "4Print.png,60,30";
                 }
@@ -703,21 +697,21 @@ namespace Enforce
 
             if (SysConfigInfo.CurrentEnforceOrgan.是否打印执法人员手写签名)
             {
-                String sQR1 = Application.StartupPath + "\\Signature4Print_1.png";
-                var msg3 = SysConfigInfo.GetRemoteSignPicture(dr.案件Row.执法人1姓名, sQR1);
-                if (msg3 == "OK")
+                String sSignPath1 = Application.StartupPath + "\\Signature4Print_1.png";
+                var msgSign1 = SysConfigInfo.GetRemoteSignPicture(dr.案件Row.执法人1姓名, sSignPath1);
+                if (msgSign1 == "OK")
                 {
-                    val[30] = "picImageInFooter," + sQR1 + ",60,30";
+                    val[30] = "picImageInFooter," + sSignPath1 + ",60,30";
                 }
                 else
                 {
                     val[30] = null;
                 }
-                String sQR2 = Application.StartupPath + "\\Signature4Print_2.png";
-                var msg4 = SysConfigInfo.GetRemoteSignPicture(dr.案件Row.执法人2姓名, sQR2);
-                if (msg4 == "OK")
+                String sSignPath2 = Application.StartupPath + "\\Signature4Print_2.png";
+                var msgSign2 = SysConfigInfo.GetRemoteSignPicture(dr.案件Row.执法人2姓名, sSignPath2);
+                if (msgSign2 == "OK")
                 {
-                    val[31] = "picImageInFooter," + sQR2 + ",60,30";
+                    val[31] = "picImageInFooter," + sSignPath2 + ",60,30";
                 }
                 else
                 {

@@ -99,7 +99,7 @@ namespace Enforce
 
                 // The same key (case reason, 99, "卷内目录") is written by SaveTemplateData and read
                 // by AutoCalc.
-                string txt = SysConfigInfo.GetTemplateText(iCaseReason, 99, "卷内目录");
+                string txt = SysConfigInfo.GetTemplateText(iCaseReason, (int)执法文书系统文书ID.卷内目录目录, "卷内目录");
                 TextReader sr = new StringReader(txt);
                 dtTpl.ReadXml(sr);
             }
@@ -156,7 +156,7 @@ namespace Enforce
                 Enforcement.卷内目录DataTable dt = (Enforcement.卷内目录DataTable)dgvList.DataSource;
                 dt.WriteXml(tw);
                 tw.Flush();
-                SysConfigInfo.SetTemplateText(iCaseReason, 99, "卷内目录", tw.ToString());
+                SysConfigInfo.SetTemplateText(iCaseReason, (int)执法文书系统文书ID.卷内目录目录, "卷内目录", tw.ToString());
             }
             catch (Exception ex)
             {
@@ -411,8 +411,8 @@ namespace Enforce
                     MessageBox.Show("请先从目录中选择要查看的文书。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
-                int iFunctionID = Convert.ToInt32(dgvList.SelectedRows[0].Cells["文书ID"].Value);
-                if (iFunctionID == 0)
+                int iEnforcementDocID = Convert.ToInt32(dgvList.SelectedRows[0].Cells["文书ID"].Value);
+                if (iEnforcementDocID == 0)
                 {
                     MessageBox.Show("非系统定义文书，无法查看文书内容。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
@@ -420,10 +420,10 @@ namespace Enforce
 
                 // The 功能 table links a document ID to the function that opens it. Without a match,
                 // the document cannot be viewed.
-                DataRow[] fs = SysConfigInfo._sysdb.功能.Select("文书ID = " + iFunctionID.ToString());
+                DataRow[] fs = SysConfigInfo._sysdb.功能.Select("文书ID = " + iEnforcementDocID.ToString());
                 if (fs.Length == 0)
                 {
-                    MessageBox.Show(string.Format("所选文书【ID = {0}】没有找到对应系统功能。", iFunctionID), "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(string.Format("所选文书【ID = {0}】没有找到对应系统功能。", iEnforcementDocID), "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
 
@@ -486,12 +486,12 @@ namespace Enforce
             // The last row has nothing below it.
             if (selectedRow.Index == dgvList.Rows.Count - 1)
                 return;
-            DataGridViewRow preRow = dgvList.Rows[selectedRow.Index + 1];
-            DataRowView preDrView = (DataRowView)preRow.DataBoundItem;
-            Enforcement.卷内目录Row preRow2 = (Enforcement.卷内目录Row)preDrView.Row;
-            byte orgValue2 = preRow2.序号;
+            DataGridViewRow nextRow = dgvList.Rows[selectedRow.Index + 1];
+            DataRowView nextDrView = (DataRowView)nextRow.DataBoundItem;
+            Enforcement.卷内目录Row nextRow2 = (Enforcement.卷内目录Row)nextDrView.Row;
+            byte orgValue2 = nextRow2.序号;
             row.序号 = orgValue2;
-            preRow2.序号 = orgValue1;
+            nextRow2.序号 = orgValue1;
             ((Enforcement.卷内目录DataTable)this.dgvList.DataSource).AcceptChanges();
         }
 
@@ -522,14 +522,14 @@ namespace Enforce
             // not the order in which rows were added.
             foreach (DataRowView drView in dt.DefaultView)
             {
-                Enforcement.卷内目录Row row2 = (Enforcement.卷内目录Row)drView.Row;
-                row2.序号 = no;
+                Enforcement.卷内目录Row row = (Enforcement.卷内目录Row)drView.Row;
+                row.序号 = no;
                 // Pages run on from the previous entry, with 份数 taken as that entry's page count.
                 // For 份数 of 2, 1 and 3 the ranges come out as "1—2", "3" and "4—6". A 份数 of 1 or
                 // less gives a single page number.
-                row2.页码范围 = row2.份数 > 1 ? string.Format("{0}—{1}", page, page + row2.份数-1) : page.ToString();
+                row.页码范围 = row.份数 > 1 ? string.Format("{0}—{1}", page, page + row.份数-1) : page.ToString();
                 no++;
-                page += row2.份数;
+                page += row.份数;
             }
         }
 
@@ -550,7 +550,7 @@ namespace Enforce
             // deleted from the database at once. The rebuilt list exists only in memory until
             // SaveData runs. If it is never saved, ShowData finds no entries next time and
             // rebuilds from the template again.
-            if (SysConfigInfo.GetTemplateText(EnforceInfo._enforcement.案件.FindBy案件ID(this.iEnforcement).案由ID, 99, "卷内目录") == "")
+            if (SysConfigInfo.GetTemplateText(EnforceInfo._enforcement.案件.FindBy案件ID(this.iEnforcement).案由ID, (int)执法文书系统文书ID.卷内目录目录, "卷内目录") == "")
             {
                 MessageBox.Show("请先到范文管理里面设置“卷内目录”的范文！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
@@ -564,7 +564,7 @@ namespace Enforce
         private void AutoCalc()
         {
             Enforcement.案件Row row = EnforceInfo._enforcement.案件.FindBy案件ID(this.iEnforcement);
-            string txt = SysConfigInfo.GetTemplateText(row.案由ID, 99, "卷内目录");
+            string txt = SysConfigInfo.GetTemplateText(row.案由ID, (int)执法文书系统文书ID.卷内目录目录, "卷内目录");
             TextReader sr = new StringReader(txt);
             Enforcement.卷内目录DataTable dtTpl = new Enforcement.卷内目录DataTable();
             // A template that cannot be read is treated as empty and leads to the message below.
