@@ -115,12 +115,12 @@ namespace Enforce
         /// </summary>
         public override void ShowTemplateData(int iCaseReason)
         {
-            tbx地点.Text = SysConfigInfo.GetTemplateText(iCaseReason, 27, "地点");
-            rtb出席人员姓名及职务.Text = SysConfigInfo.GetTemplateText(iCaseReason, 27, "出席人员姓名及职务");
-            rtb案件简介.Text = SysConfigInfo.GetTemplateText(iCaseReason, 27, "案件简介");
-            rtb讨论记录.Text = SysConfigInfo.GetTemplateText(iCaseReason, 27, "讨论记录");
-            rtb结论性意见.Text = SysConfigInfo.GetTemplateText(iCaseReason, 27, "结论性意见");
-            rtb出席人员签名.Text = SysConfigInfo.GetTemplateText(iCaseReason, 27, "出席人员签名");
+            tbx地点.Text = SysConfigInfo.GetTemplateText(iCaseReason, (int)执法文书类型.重大案件集体讨论记录, "地点");
+            rtb出席人员姓名及职务.Text = SysConfigInfo.GetTemplateText(iCaseReason, (int)执法文书类型.重大案件集体讨论记录, "出席人员姓名及职务");
+            rtb案件简介.Text = SysConfigInfo.GetTemplateText(iCaseReason, (int)执法文书类型.重大案件集体讨论记录, "案件简介");
+            rtb讨论记录.Text = SysConfigInfo.GetTemplateText(iCaseReason, (int)执法文书类型.重大案件集体讨论记录, "讨论记录");
+            rtb结论性意见.Text = SysConfigInfo.GetTemplateText(iCaseReason, (int)执法文书类型.重大案件集体讨论记录, "结论性意见");
+            rtb出席人员签名.Text = SysConfigInfo.GetTemplateText(iCaseReason, (int)执法文书类型.重大案件集体讨论记录, "出席人员签名");
         }
 
         public override void SaveData()
@@ -193,12 +193,12 @@ namespace Enforce
         {
             // Place and attendees are stored untrimmed, while the other template texts are
             // trimmed.
-            SysConfigInfo.SetTemplateText(iCaseReason, 27, "地点", tbx地点.Text);
-            SysConfigInfo.SetTemplateText(iCaseReason, 27, "出席人员姓名及职务", rtb出席人员姓名及职务.Text);
-            SysConfigInfo.SetTemplateText(iCaseReason, 27, "案件简介", rtb案件简介.Text.Trim());
-            SysConfigInfo.SetTemplateText(iCaseReason, 27, "讨论记录", rtb讨论记录.Text.Trim());
-            SysConfigInfo.SetTemplateText(iCaseReason, 27, "结论性意见", rtb结论性意见.Text.Trim());
-            SysConfigInfo.SetTemplateText(iCaseReason, 27, "出席人员签名", rtb出席人员签名.Text.Trim());
+            SysConfigInfo.SetTemplateText(iCaseReason, (int)执法文书类型.重大案件集体讨论记录, "地点", tbx地点.Text);
+            SysConfigInfo.SetTemplateText(iCaseReason, (int)执法文书类型.重大案件集体讨论记录, "出席人员姓名及职务", rtb出席人员姓名及职务.Text);
+            SysConfigInfo.SetTemplateText(iCaseReason, (int)执法文书类型.重大案件集体讨论记录, "案件简介", rtb案件简介.Text.Trim());
+            SysConfigInfo.SetTemplateText(iCaseReason, (int)执法文书类型.重大案件集体讨论记录, "讨论记录", rtb讨论记录.Text.Trim());
+            SysConfigInfo.SetTemplateText(iCaseReason, (int)执法文书类型.重大案件集体讨论记录, "结论性意见", rtb结论性意见.Text.Trim());
+            SysConfigInfo.SetTemplateText(iCaseReason, (int)执法文书类型.重大案件集体讨论记录, "出席人员签名", rtb出席人员签名.Text.Trim());
         }
 
         public override void PrintOnBlankPaper()

@@ -110,15 +110,15 @@ namespace Enforce
 
         public override void ShowTemplateData(int iCaseReason)
         {
-            this.tbx地点.Text = BLL.SysConfigInfo.GetTemplateText(iCaseReason, 27, "地点");
-            this.cbb主持人.Text = BLL.SysConfigInfo.GetTemplateText(iCaseReason, 27, "主持人");
-            this.cbb记录人.Text = BLL.SysConfigInfo.GetTemplateText(iCaseReason, 27, "记录人");
-            this.cbb汇报人.Text = BLL.SysConfigInfo.GetTemplateText(iCaseReason, 27, "汇报人");
-            this.rtb出席人员姓名及职务.Text = BLL.SysConfigInfo.GetTemplateText(iCaseReason, 27, "出席人员姓名及职务");
-            this.rtb案件简介.Text = BLL.SysConfigInfo.GetTemplateText(iCaseReason, 27, "案件简介");
-            this.rtb讨论记录.Text = BLL.SysConfigInfo.GetTemplateText(iCaseReason, 27, "讨论记录");
-            this.rtb结论性意见.Text = BLL.SysConfigInfo.GetTemplateText(iCaseReason, 27, "结论性意见");
-            this.rtb出席人员签名.Text = BLL.SysConfigInfo.GetTemplateText(iCaseReason, 27, "出席人员签名");
+            this.tbx地点.Text = BLL.SysConfigInfo.GetTemplateText(iCaseReason, (int)BLL.执法文书类型.重大案件集体讨论记录, "地点");
+            this.cbb主持人.Text = BLL.SysConfigInfo.GetTemplateText(iCaseReason, (int)BLL.执法文书类型.重大案件集体讨论记录, "主持人");
+            this.cbb记录人.Text = BLL.SysConfigInfo.GetTemplateText(iCaseReason, (int)BLL.执法文书类型.重大案件集体讨论记录, "记录人");
+            this.cbb汇报人.Text = BLL.SysConfigInfo.GetTemplateText(iCaseReason, (int)BLL.执法文书类型.重大案件集体讨论记录, "汇报人");
+            this.rtb出席人员姓名及职务.Text = BLL.SysConfigInfo.GetTemplateText(iCaseReason, (int)BLL.执法文书类型.重大案件集体讨论记录, "出席人员姓名及职务");
+            this.rtb案件简介.Text = BLL.SysConfigInfo.GetTemplateText(iCaseReason, (int)BLL.执法文书类型.重大案件集体讨论记录, "案件简介");
+            this.rtb讨论记录.Text = BLL.SysConfigInfo.GetTemplateText(iCaseReason, (int)BLL.执法文书类型.重大案件集体讨论记录, "讨论记录");
+            this.rtb结论性意见.Text = BLL.SysConfigInfo.GetTemplateText(iCaseReason, (int)BLL.执法文书类型.重大案件集体讨论记录, "结论性意见");
+            this.rtb出席人员签名.Text = BLL.SysConfigInfo.GetTemplateText(iCaseReason, (int)BLL.执法文书类型.重大案件集体讨论记录, "出席人员签名");
         }
 
         public override void SaveData()
@@ -185,15 +185,15 @@ namespace Enforce
         {
             // The document number 27 and these field keys must match the ones read in
             // ShowTemplateData, or saved template text will not load.
-            BLL.SysConfigInfo.SetTemplateText(iCaseReason, 27, "地点", this.tbx地点.Text);
-            BLL.SysConfigInfo.SetTemplateText(iCaseReason, 27, "主持人", this.cbb主持人.Text);
-            BLL.SysConfigInfo.SetTemplateText(iCaseReason, 27, "记录人", this.cbb记录人.Text);
-            BLL.SysConfigInfo.SetTemplateText(iCaseReason, 27, "汇报人", this.cbb汇报人.Text);
-            BLL.SysConfigInfo.SetTemplateText(iCaseReason, 27, "出席人员姓名及职务", this.rtb出席人员姓名及职务.Text);
-            BLL.SysConfigInfo.SetTemplateText(iCaseReason, 27, "案件简介", this.rtb案件简介.Text.Trim());
-            BLL.SysConfigInfo.SetTemplateText(iCaseReason, 27, "讨论记录", this.rtb讨论记录.Text.Trim());
-            BLL.SysConfigInfo.SetTemplateText(iCaseReason, 27, "结论性意见", this.rtb结论性意见.Text.Trim());
-            BLL.SysConfigInfo.SetTemplateText(iCaseReason, 27, "出席人员签名", this.rtb出席人员签名.Text.Trim());
+            BLL.SysConfigInfo.SetTemplateText(iCaseReason, (int)BLL.执法文书类型.重大案件集体讨论记录, "地点", this.tbx地点.Text);
+            BLL.SysConfigInfo.SetTemplateText(iCaseReason, (int)BLL.执法文书类型.重大案件集体讨论记录, "主持人", this.cbb主持人.Text);
+            BLL.SysConfigInfo.SetTemplateText(iCaseReason, (int)BLL.执法文书类型.重大案件集体讨论记录, "记录人", this.cbb记录人.Text);
+            BLL.SysConfigInfo.SetTemplateText(iCaseReason, (int)BLL.执法文书类型.重大案件集体讨论记录, "汇报人", this.cbb汇报人.Text);
+            BLL.SysConfigInfo.SetTemplateText(iCaseReason, (int)BLL.执法文书类型.重大案件集体讨论记录, "出席人员姓名及职务", this.rtb出席人员姓名及职务.Text);
+            BLL.SysConfigInfo.SetTemplateText(iCaseReason, (int)BLL.执法文书类型.重大案件集体讨论记录, "案件简介", this.rtb案件简介.Text.Trim());
+            BLL.SysConfigInfo.SetTemplateText(iCaseReason, (int)BLL.执法文书类型.重大案件集体讨论记录, "讨论记录", this.rtb讨论记录.Text.Trim());
+            BLL.SysConfigInfo.SetTemplateText(iCaseReason, (int)BLL.执法文书类型.重大案件集体讨论记录, "结论性意见", this.rtb结论性意见.Text.Trim());
+            BLL.SysConfigInfo.SetTemplateText(iCaseReason, (int)BLL.执法文书类型.重大案件集体讨论记录, "出席人员签名", this.rtb出席人员签名.Text.Trim());
         }
 
         public override void PrintOnBlankPaper()
