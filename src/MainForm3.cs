@@ -34,7 +34,7 @@ namespace Enforce
 
         private void MainForm3_Load(object sender, EventArgs e)
         {
-            Text = $@"{ProductName}—{"示例软件有限公司版权所有(C) 销售负责人：李经理 QQ：000000000 电话：00000000000"}";
+            Text = $"{ProductName}—示例软件有限公司版权所有(C) 销售负责人：李经理 QQ：000000000 电话：00000000000";
             lbl执法机构.Text = SysConfigInfo.CurrentOrgan.机构名称;
             lbl用户.Text = $@"登录人：{SysConfigInfo._currentUser[0].姓名}";
             lbl时间.Text = $@"登录时间：{DateTime.Now.ToString("yyyy年MM月dd日")} {DateTime.Now.ToLongTimeString()}";
